@@ -267,6 +267,7 @@ namespace BMSAIT {
         /// </summary>
         private void Cb_neueKonfig_Click(object sender, System.EventArgs e) {
             _storage.AllesLöschen();
+            Program.pfad_current_user_konfig = "";
             FensterConfigAktualisieren();
             tb_CurrentConfig.Text = "";
         }
@@ -827,8 +828,9 @@ namespace BMSAIT {
                     FensterConfigAktualisieren();
                 } else {
                     // The internal-commands group is a level-1 node without COMMenu, and it goes
-                    // through this branch. It uses the hovered node, not the selected one.
-                    var frm = new frmEingabekommandos(this, _storage, (ushort)mouseTreeNode.Parent.Tag, (ushort)mouseTreeNode.Tag);
+                    // through this branch. It uses the hovered node, not the selected one; its Tag 999
+                    // is both the internal commands' device key and the ID that creates a new command.
+                    var frm = new frmEingabekommandos(this, _storage, (ushort)mouseTreeNode.Tag, (ushort)mouseTreeNode.Tag);
                     frm.ShowDialog();
                     frm.Dispose();
                     FensterConfigAktualisieren();

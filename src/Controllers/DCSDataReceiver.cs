@@ -278,17 +278,74 @@ namespace BMSAIT.Controllers
             bool NoneF = true;
             if (cmdsEcm.ECM_Button1A())
             {
-                FDR.ecmBits[1] |= 0x10;
+                FDR.ecmBits[0] |= 0x10;
                 NoneA = false;
             }
             else
             {
                 // Subtracting a single bit from 0xFFFFFFFF gives a mask with every other bit set.
                 // The AND clears just that bit and keeps the rest.
-                FDR.ecmBits[1] &= (0xFFFFFFFF - 0x10);
+                FDR.ecmBits[0] &= (0xFFFFFFFF - 0x10);
                 NoneF = false;
             }
             if (cmdsEcm.ECM_Button1F())
+            {
+                FDR.ecmBits[0] |= 0x40;
+                NoneA = false;
+            }
+            else
+            {
+                FDR.ecmBits[0] &= (0xFFFFFFFF - 0x40);
+                NoneF = false;
+            }
+            if (cmdsEcm.ECM_Button1S())
+            {
+                FDR.ecmBits[0] |= 0x08;
+                NoneA = false;
+            }
+            else
+            {
+                FDR.ecmBits[0] &= (0xFFFFFFFF - 0x08);
+                NoneF = false;
+            }
+            if (cmdsEcm.ECM_Button1T())
+            {
+                FDR.ecmBits[0] |= 0x20;
+                NoneA = false;
+            }
+            else
+            {
+                FDR.ecmBits[0] &= (0xFFFFFFFF - 0x20);
+                NoneF = false;
+            }
+            if (NoneF == true) { FDR.ecmBits[0] |= 0x0080; FDR.ecmBits[0] |= 0x02; }
+            else { FDR.ecmBits[0] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[0] &= (0xFFFFFFFF - 0x02); }
+
+            if (NoneA == true)
+            {
+                FDR.ecmBits[0] |= 0x04;
+                FDR.ecmBits[0] |= 0x01;
+            }
+            else
+            {
+                FDR.ecmBits[0] &= (0xFFFFFFFF - 0x04);
+                FDR.ecmBits[0] &= (0xFFFFFFFF - 0x01);
+            }
+            // Both flags are reset before each row, so rows are judged independently. The same
+            // pattern repeats for rows 2 to 5.
+            NoneA = true;
+            NoneF = true;
+            if (cmdsEcm.ECM_Button2A())
+            {
+                FDR.ecmBits[1] |= 0x10;
+                NoneA = false;
+            }
+            else
+            {
+                FDR.ecmBits[1] &= (0xFFFFFFFF - 0x10);
+                NoneF = false;
+            }
+            if (cmdsEcm.ECM_Button2F())
             {
                 FDR.ecmBits[1] |= 0x40;
                 NoneA = false;
@@ -298,7 +355,7 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[1] &= (0xFFFFFFFF - 0x40);
                 NoneF = false;
             }
-            if (cmdsEcm.ECM_Button1S())
+            if (cmdsEcm.ECM_Button2S())
             {
                 FDR.ecmBits[1] |= 0x08;
                 NoneA = false;
@@ -308,7 +365,7 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[1] &= (0xFFFFFFFF - 0x08);
                 NoneF = false;
             }
-            if (cmdsEcm.ECM_Button1T())
+            if (cmdsEcm.ECM_Button2T())
             {
                 FDR.ecmBits[1] |= 0x20;
                 NoneA = false;
@@ -331,11 +388,9 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[1] &= (0xFFFFFFFF - 0x04);
                 FDR.ecmBits[1] &= (0xFFFFFFFF - 0x01);
             }
-            // Both flags are reset before each row, so rows are judged independently. The same
-            // pattern repeats for rows 2 to 5.
             NoneA = true;
             NoneF = true;
-            if (cmdsEcm.ECM_Button2A())
+            if (cmdsEcm.ECM_Button3A())
             {
                 FDR.ecmBits[2] |= 0x10;
                 NoneA = false;
@@ -345,7 +400,7 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[2] &= (0xFFFFFFFF - 0x10);
                 NoneF = false;
             }
-            if (cmdsEcm.ECM_Button2F())
+            if (cmdsEcm.ECM_Button3F())
             {
                 FDR.ecmBits[2] |= 0x40;
                 NoneA = false;
@@ -355,7 +410,7 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[2] &= (0xFFFFFFFF - 0x40);
                 NoneF = false;
             }
-            if (cmdsEcm.ECM_Button2S())
+            if (cmdsEcm.ECM_Button3S())
             {
                 FDR.ecmBits[2] |= 0x08;
                 NoneA = false;
@@ -365,7 +420,7 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[2] &= (0xFFFFFFFF - 0x08);
                 NoneF = false;
             }
-            if (cmdsEcm.ECM_Button2T())
+            if (cmdsEcm.ECM_Button3T())
             {
                 FDR.ecmBits[2] |= 0x20;
                 NoneA = false;
@@ -390,46 +445,29 @@ namespace BMSAIT.Controllers
             }
             NoneA = true;
             NoneF = true;
-            if (cmdsEcm.ECM_Button3A())
+            if (cmdsEcm.ECM_Button4A())
             {
-                FDR.ecmBits[3] |= 0x10;
-                NoneA = false;
+                FDR.ecmBits[3] |= 0x10; NoneA = false;
+            } else
+            { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x10); NoneF = false; }
+            if (cmdsEcm.ECM_Button4F())
+            {
+                FDR.ecmBits[3] |= 0x40; NoneA = false;
             }
             else
+            { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x40); NoneF = false; }
+            if (cmdsEcm.ECM_Button4S())
             {
-                FDR.ecmBits[3] &= (0xFFFFFFFF - 0x10);
-                NoneF = false;
-            }
-            if (cmdsEcm.ECM_Button3F())
-            {
-                FDR.ecmBits[3] |= 0x40;
-                NoneA = false;
+                FDR.ecmBits[3] |= 0x08; NoneA = false;
             }
             else
+            { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x08); NoneF = false; }
+            if (cmdsEcm.ECM_Button4T())
             {
-                FDR.ecmBits[3] &= (0xFFFFFFFF - 0x40);
-                NoneF = false;
-            }
-            if (cmdsEcm.ECM_Button3S())
-            {
-                FDR.ecmBits[3] |= 0x08;
-                NoneA = false;
+                FDR.ecmBits[3] |= 0x20; NoneA = false;
             }
             else
-            {
-                FDR.ecmBits[3] &= (0xFFFFFFFF - 0x08);
-                NoneF = false;
-            }
-            if (cmdsEcm.ECM_Button3T())
-            {
-                FDR.ecmBits[3] |= 0x20;
-                NoneA = false;
-            }
-            else
-            {
-                FDR.ecmBits[3] &= (0xFFFFFFFF - 0x20);
-                NoneF = false;
-            }
+            { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x20); NoneF = false; }
             if (NoneF == true) { FDR.ecmBits[3] |= 0x0080; FDR.ecmBits[3] |= 0x02; }
             else { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[3] &= (0xFFFFFFFF - 0x02); }
 
@@ -445,29 +483,46 @@ namespace BMSAIT.Controllers
             }
             NoneA = true;
             NoneF = true;
-            if (cmdsEcm.ECM_Button4A())
+            if (cmdsEcm.ECM_Button5A())
             {
-                FDR.ecmBits[4] |= 0x10; NoneA = false;
-            } else
-            { FDR.ecmBits[4] &= (0xFFFFFFFF - 0x10); NoneF = false; }
-            if (cmdsEcm.ECM_Button4F())
-            {
-                FDR.ecmBits[4] |= 0x40; NoneA = false;
+                FDR.ecmBits[4] |= 0x10;
+                NoneA = false;
             }
             else
-            { FDR.ecmBits[4] &= (0xFFFFFFFF - 0x40); NoneF = false; }
-            if (cmdsEcm.ECM_Button4S())
             {
-                FDR.ecmBits[4] |= 0x08; NoneA = false;
+                FDR.ecmBits[4] &= (0xFFFFFFFF - 0x10);
+                NoneF = false;
+            }
+            if (cmdsEcm.ECM_Button5F())
+            {
+                FDR.ecmBits[4] |= 0x40;
+                NoneA = false;
             }
             else
-            { FDR.ecmBits[4] &= (0xFFFFFFFF - 0x08); NoneF = false; }
-            if (cmdsEcm.ECM_Button4T())
             {
-                FDR.ecmBits[4] |= 0x20; NoneA = false;
+                FDR.ecmBits[4] &= (0xFFFFFFFF - 0x40);
+                NoneF = false;
+            }
+            if (cmdsEcm.ECM_Button5S())
+            {
+                FDR.ecmBits[4] |= 0x08;
+                NoneA = false;
             }
             else
-            { FDR.ecmBits[4] &= (0xFFFFFFFF - 0x20); NoneF = false; }
+            {
+                FDR.ecmBits[4] &= (0xFFFFFFFF - 0x08);
+                NoneF = false;
+            }
+            if (cmdsEcm.ECM_Button5T())
+            {
+                FDR.ecmBits[4] |= 0x20;
+                NoneA = false;
+            }
+            else
+            {
+                FDR.ecmBits[4] &= (0xFFFFFFFF - 0x20);
+                NoneF = false;
+            }
             if (NoneF == true) { FDR.ecmBits[4] |= 0x0080; FDR.ecmBits[4] |= 0x02; }
             else { FDR.ecmBits[4] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[4] &= (0xFFFFFFFF - 0x02); }
 
@@ -481,61 +536,6 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[4] &= (0xFFFFFFFF - 0x04);
                 FDR.ecmBits[4] &= (0xFFFFFFFF - 0x01);
             }
-            NoneA = true;
-            NoneF = true;
-            if (cmdsEcm.ECM_Button5A())
-            {
-                FDR.ecmBits[5] |= 0x10;
-                NoneA = false;
-            }
-            else
-            {
-                FDR.ecmBits[5] &= (0xFFFFFFFF - 0x10);
-                NoneF = false;
-            }
-            if (cmdsEcm.ECM_Button5F())
-            {
-                FDR.ecmBits[5] |= 0x40;
-                NoneA = false;
-            }
-            else
-            {
-                FDR.ecmBits[5] &= (0xFFFFFFFF - 0x40);
-                NoneF = false;
-            }
-            if (cmdsEcm.ECM_Button5S())
-            {
-                FDR.ecmBits[5] |= 0x08;
-                NoneA = false;
-            }
-            else
-            {
-                FDR.ecmBits[5] &= (0xFFFFFFFF - 0x08);
-                NoneF = false;
-            }
-            if (cmdsEcm.ECM_Button5T())
-            {
-                FDR.ecmBits[5] |= 0x20;
-                NoneA = false;
-            }
-            else
-            {
-                FDR.ecmBits[5] &= (0xFFFFFFFF - 0x20);
-                NoneF = false;
-            }
-            if (NoneF == true) { FDR.ecmBits[5] |= 0x0080; FDR.ecmBits[5] |= 0x02; }
-            else { FDR.ecmBits[5] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[5] &= (0xFFFFFFFF - 0x02); }
-
-            if (NoneA == true)
-            {
-                FDR.ecmBits[5] |= 0x04;
-                FDR.ecmBits[5] |= 0x01;
-            }
-            else
-            {
-                FDR.ecmBits[5] &= (0xFFFFFFFF - 0x04);
-                FDR.ecmBits[5] &= (0xFFFFFFFF - 0x01);
-            }
             FDR.ecmOper = F4SharedMem.Headers.EcmOperStates.ECM_OPER_NO_LIT;
             FDR.epuFuel = 0;
             FDR.externalFuel = fuel.Fuel_Qty_Right();
@@ -547,6 +547,10 @@ namespace BMSAIT.Controllers
             FDR.fuelFlow2 = engines.ENGINE_FF_R();
             FDR.fwd = fuel.Fuel_Qty_Left();
             FDR.gamma = 0;
+            // The three light words are set to 0 before the gear section writes its bits into them.
+            FDR.lightBits = 0;
+            FDR.lightBits2 = 0;
+            FDR.lightBits3 = 0;
             // gearPos starts at 0 and becomes 1 if the unsafe light or any wheel light is on.
             FDR.gearPos = 0;
 
@@ -619,15 +623,9 @@ namespace BMSAIT.Controllers
             FDR.internalFuel = fuel.Fuel_Qty_Left();
             FDR.kias = commonData.IndicatedAirspeedKTS();
             // Degrees are scaled by 1000 and the masked seconds field is added. For example, 45
-            // degrees and a seconds field of 12 give 45012. The seconds mask does not shift, so
-            // the field keeps its bit position.
+            // degrees and a seconds field of 12 give 45012.
             FDR.latitude = commonData.LatitudeDegrees()*1000+ commonData.LatitudeSeconds();
             FDR.lefPos = 0;
-            // The three light words are set to 0 here, after the gear section above has written
-            // bits into them.
-            FDR.lightBits = 0;
-            FDR.lightBits2 = 0;
-            FDR.lightBits3 = 0;
             FDR.localizerCourse = 0;
             FDR.longitude = commonData.LongitudeDegrees() * 1000 + commonData.LongitudeSeconds();
             FDR.mach = gauges.ASI_Mach_g();
@@ -3221,8 +3219,6 @@ namespace BMSAIT.Controllers
                 switch (acft)
                 {
                     case DCSaircraft.F14B:
-                        // The mask does not shift, so the channel keeps its bit position inside
-                        // the word.
                         return ReadMemoryInt16(0x124a, 2, 0b1111000000);
                     case DCSaircraft.F18C:
                         string chstr = ReadMemoryString(0x7426, 2);
@@ -3852,15 +3848,16 @@ namespace BMSAIT.Controllers
             return false;
         }
         /// <summary>
-        /// Returns the little-endian word ANDed with the mask, without shifting. A field stored in
-        /// higher bits keeps its position. For example, mask 0b1111110000000 returns multiples of
-        /// 128, not 0 to 63.
+        /// Returns the little-endian word ANDed with the mask and shifted down to bit 0. For example,
+        /// mask 0b1111110000000 returns 0 to 63.
         /// </summary>
         private static UInt16 ReadMemoryInt16(ushort adresse, int laenge = 2, ushort mask = 0xffff)
         {
             byte[] bytes = new byte[] { DCSflightdata[adresse], DCSflightdata[adresse + 1] };
             UInt16 word = BitConverter.ToUInt16(bytes, 0);
-            return (UInt16)(word & mask);
+            int shift = 0;
+            while (mask != 0 && ((mask >> shift) & 1) == 0) shift++;
+            return (UInt16)((word & mask) >> shift);
         }
         /// <summary>
         /// Same little-endian word as ReadMemoryInt16 without a mask. Bytes 0x34 then 0x12 give

@@ -258,6 +258,8 @@ namespace BMSAIT.UI
                         }
                         else
                         {
+                            //beim Bearbeiten die alte Zuordnung entfernen, die neue ersetzt sie
+                            _storage.ZuordnungEntfernen(device, _methodeAlt);
                             _storage.ZuordnungHinzufügen(device, methode, position, tb_Zeichenkette.Text, tb_Testdaten.Text, pause);
                             _hf.MessageAusgabe(string.Format(CultureInfo.CurrentCulture, localtext.DatenVAR_Message07, _storage.MethodeBezeichnungLesen(methode), tb_COM_Bezeichnung.Text));
                         }

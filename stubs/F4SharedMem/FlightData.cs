@@ -18,10 +18,13 @@ namespace F4SharedMem
         public float AdiIlsHorPos, AdiIlsVerPos, courseDeviation, desiredCourse, distanceToBeacon;
         public float bearingToBeacon, desiredHeading, deviationLimit, halfDeviationLimit, localizerCourse;
         public float airbaseX, airbaseY, lefPos, tefPos, vtolPos, bullseyeX, bullseyeY, turnRate;
+        public float sideslip, tacanIlsFreq;
         public int AltCalReading, courseState, headingState, totalStates, totalValues;
         public int UFCTChan, AUXTChan, MainPower, navMode, altBits, cmdsMode, currentTime;
         public int bumpIntensity, instrLight, bettyBits, bingoFuel, caraAlow, floodConsole;
         public int BupUhfPreset, BupUhfFreq, radio2_preset, radio2_frequency;
+        public int VersionNum, VersionNum2;
+        public int[] UhfPresetFreq = new int[20];
 
         public uint lightBits, lightBits2, lightBits3, hsiBits, powerBits, blinkBits, miscBits;
         public uint[] ecmBits = new uint[5];
@@ -29,7 +32,7 @@ namespace F4SharedMem
 
         public byte iffBackupMode1Digit1, iffBackupMode1Digit2, iffBackupMode3ADigit1, iffBackupMode3ADigit2;
         public char iffTransponderActiveCode1;
-        public short iffTransponderActiveCode2, iffTransponderActiveCode3A, iffTransponderActiveCode4;
+        public short iffTransponderActiveCode2, iffTransponderActiveCode3A, iffTransponderActiveCodeC, iffTransponderActiveCode4;
 
         public string[] DEDLines = new string[5];
         public string[] Invert = new string[5];

@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BMSAIT.Controllers;
+using BMSAIT.Resources;
+using F4SharedMem;
+using Xunit;
+
+namespace BMSAIT.Tests
+{
+    public class ProcessingTests : IDisposable
+    {
+        private readonly string _bereich = Path.Combine(Path.GetTempPath(), "bmsait-processing-" + Guid.NewGuid() + ".xml");
+        private readonly StoreConfig _storage = new StoreConfig();
+        private readonly Hauptformular _hf;
+        private readonly ushort _kias;
+
+        public ProcessingTests()
+        {
+            Environment.SetEnvironmentVariable("F4_SHAREDMEM", _bereich);
+            Program.polltime = 50;
+            Program.dcs = false;
+            Program.joystick_active = true;
+            _hf = new Hauptformular(new NotifyIcon(), _storage, false);
+            _storage.AddRef(_hf);
+            _storage.VariablenLaden("BMSAIT-Variablen.csv");
+            _kias = _storage.MethodeSuchen("kias");
+            new Writer().WriteFlightData(new FlightData { kias = 250 });
+        }
+
+        public void Dispose()
+        {
+            File.Delete(_bereich);
+            Environment.SetEnvironmentVariable("F4_SHAREDMEM", null);
+        }
+
+        private ushort Geraet(string port, byte modus)
+        {
+            ushort dev = _storage.DeviceHinzufügen(port, 57600, 999, "Test", modus, 100);
+            _storage.ZuordnungHinzufügen(dev, _kias, 3, "<@>", "123");
+            return dev;
+        }
+
+        [Fact]
+        public void PushGeraetBekommtFlugdatenUndFehlenderPortWirdGemeldet()
+        {
+            using (var platine = StandIn.Platine(out string port))
+            {
+                _storage.DeviceHinzufügen("/dev/ttyUSB_fehlt");
+                Geraet(port, 1);
+                var cmc = new CommsController(_hf, _storage, null);
+                cmc.VerarbeitungStarten();
+                bool angekommen = platine.Warten(z => z == "Position 3: <250>");
+                cmc.VerarbeitungBeenden();
+
+                Assert.True(angekommen);
+                Assert.Contains(localtext.CMC_Message03 + ": /dev/ttyUSB_fehlt", _hf.TB_Console.Text);
+            }
+        }
+
+        [Fact]
+        public void TestmodusSendetTestdaten()
+        {
+            using (var platine = StandIn.Platine(out string port))
+            {
+                Geraet(port, 1);
+                _hf.check_Testmodus.Checked = true;
+                var cmc = new CommsController(_hf, _storage, null);
+                cmc.VerarbeitungStarten();
+                bool angekommen = platine.Warten(z => z == "Position 3: <123>");
+                cmc.VerarbeitungBeenden();
+
+                Assert.True(angekommen);
+                Assert.True(platine.Warten(z => z.StartsWith("Befehl 141")));
+            }
+        }
+
+        [Fact]
+        public void PullAnfrageWirdMitDerVariableBeantwortet()
+        {
+            using (var platine = StandIn.Platine(out string port, "--pull 4:" + _kias))
+            {
+                Geraet(port, 2);
+                var cmc = new CommsController(_hf, _storage, null);
+                cmc.VerarbeitungStarten();
+                bool angekommen = platine.Warten(z => z == "Position 4: <250>");
+                cmc.VerarbeitungBeenden();
+
+                Assert.True(angekommen);
+                Assert.False(platine.Warten(z => z.StartsWith("Position 3"), 300));
+            }
+        }
+
+        [Fact]
+        public void KalibrierenGibtDieAntwortDerPlatineAus()
+        {
+            using (var platine = StandIn.Platine(out string port))
+            {
+                ushort dev = Geraet(port, 1);
+                new CommsController(_hf, _storage, null).SendSysCmd(_storage.DevicePort(dev), 160, 500);
+
+                Assert.True(platine.Warten(z => z.StartsWith("Befehl 160")));
+                Assert.Contains(localtext.CMC_Message05 + " " + port + ": Kalibrierung", _hf.TB_Console.Text);
+                Assert.False(_storage.DevicePort(dev).IsOpen);
+            }
+        }
+    }
+}

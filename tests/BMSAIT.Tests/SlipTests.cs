@@ -1,0 +1,54 @@
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BMSAIT.Resources;
+using BMSAIT.UI;
+using Xunit;
+
+namespace BMSAIT.Tests
+{
+    [Collection("Programm")]
+    public class SlipTests
+    {
+        private static void Aufrufen(object ziel, string handler)
+        {
+            ziel.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ziel, new object[] { null, null });
+        }
+
+        [Fact]
+        public void NeueKonfigurationVergisstDenDateinamen()
+        {
+            Program.pfad_current_user_konfig = "alt.ini";
+            var hf = new Hauptformular(new NotifyIcon(), new StoreConfig(), false);
+            Aufrufen(hf, "Cb_neueKonfig_Click");
+            Assert.Equal("", Program.pfad_current_user_konfig);
+            Aufrufen(hf, "Cb_UserKonfig_Speichern_Click");
+            Assert.Contains(localtext.HF_Message02, hf.TB_Console.Text);
+        }
+
+        [Fact]
+        public void ZuordnungMitNeuerVariableUndPositionErsetztDieAlte()
+        {
+            string liste = Path.GetTempFileName();
+            File.WriteAllLines(liste, new[] { "1;Flug;float;kias;Fahrt", "2;Flug;float;mach;Mach" });
+            var storage = new StoreConfig();
+            var hf = new Hauptformular(new NotifyIcon(), storage, false);
+            storage.AddRef(hf);
+            storage.VariablenLaden(liste);
+            ushort dev = storage.DeviceHinzufügen("/dev/ttyUSB7");
+            storage.ZuordnungHinzufügen(dev, 1, 0, "<@>");
+
+            var frm = new frmDatenauswahlVar(hf, storage, dev, 1);
+            frm.Show();
+            var liste2 = (ListView)frm.Controls.Find("lb_Konfiguration", true)[0];
+            foreach (ListViewItem item in liste2.Items) item.Selected = item.Text == "0002";
+            frm.Controls.Find("tb_position", true)[0].Text = "1";
+            Aufrufen(frm, "cb_OK_Click");
+
+            Assert.Equal(new ushort[] { 2 }, storage.ZuordnungDeviceLesen(dev));
+            Assert.Equal(1, storage.ZuordnungPositionLesen(dev, 2));
+            frm.Dispose();
+            File.Delete(liste);
+        }
+    }
+}
