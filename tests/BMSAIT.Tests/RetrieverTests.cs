@@ -10,10 +10,10 @@ using Xunit;
 
 namespace BMSAIT.Tests
 {
-    // Formulare und F4_SHAREDMEM (gilt für den ganzen Prozess) nicht parallel zu anderen Tests
-    [Collection("Programm")]
+    // Das Shared Memory ist die Datei, die F4_SHAREDMEM nennt: eine eigene für jeden Test.
     public class RetrieverTests : IDisposable
     {
+        private readonly string _alterBereich = Environment.GetEnvironmentVariable("F4_SHAREDMEM");
         private readonly string _bereich = Path.Combine(Path.GetTempPath(), "RetrieverTests-" + Guid.NewGuid().ToString("N") + ".xml");
         private readonly StoreConfig _storage = new StoreConfig();
         private readonly Hauptformular _hf;
@@ -31,6 +31,7 @@ namespace BMSAIT.Tests
         public void Dispose()
         {
             File.Delete(_bereich);
+            Environment.SetEnvironmentVariable("F4_SHAREDMEM", _alterBereich);
             _hf.Dispose();
         }
 
@@ -47,20 +48,19 @@ namespace BMSAIT.Tests
         }
 
         [Fact]
-        public void WerteAlsTextFuerDasGeraet()
+        public void WerteDesFalconStandInsAlsTextFuerDasGeraet()
         {
-            var daten = new FlightData { kias = 250.5f, UFCTChan = 105, lightBits3 = (uint)LightBits3.NoseGearDown };
-            daten.DEDLines[1] = "UHF 305.00";
-            daten.PFLLines[0] = "ENGINE FIRE";
-            new Writer().WriteFlightData(daten);
-
-            Assert.Equal(1, _fdr.FalconStatus());
-            Assert.Equal("250.5", Wert("kias"));
-            Assert.Equal("105", Wert("UFCTChan"));
-            Assert.Equal("1", Wert("lightBits3.NoseGearDown"));
-            Assert.Equal("0", Wert("lightBits3.LeftGearDown"));
-            Assert.Equal("ENGINE FIRE", Wert("PFLLines[0]"));
-            Assert.Equal("UHF 305.00", Wert("DEDLines[1]"));
+            string daten = "kias=250.5 UFCTChan=105 lightBits3=" + (uint)LightBits3.NoseGearDown + " \"DEDLines[1]=UHF 305.00\" \"PFLLines[0]=ENGINE FIRE\"";
+            using (new StandIn(Path.Combine(StandIn.Wurzel, "stubs/Falcon/bin/Debug/net48/Falcon"), daten))
+            {
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => _fdr.FalconStatus() == 1, 5000));
+                Assert.Equal("250.5", Wert("kias"));
+                Assert.Equal("105", Wert("UFCTChan"));
+                Assert.Equal("1", Wert("lightBits3.NoseGearDown"));
+                Assert.Equal("0", Wert("lightBits3.LeftGearDown"));
+                Assert.Equal("ENGINE FIRE", Wert("PFLLines[0]"));
+                Assert.Equal("UHF 305.00", Wert("DEDLines[1]"));
+            }
         }
 
         [Fact]
