@@ -7,7 +7,6 @@ using Xunit;
 
 namespace BMSAIT.Tests
 {
-    [Collection("Programm")]
     public class SlipTests
     {
         private static void Aufrufen(object ziel, string handler)
@@ -24,6 +23,39 @@ namespace BMSAIT.Tests
             Assert.Equal("", Program.pfad_current_user_konfig);
             Aufrufen(hf, "Cb_UserKonfig_Speichern_Click");
             Assert.Contains(localtext.HF_Message02, hf.TB_Console.Text);
+        }
+
+        [Fact]
+        public void DoppelklickAufInterneKommandosLegtEinInternesKommandoAn()
+        {
+            var storage = new StoreConfig();
+            var hf = new Hauptformular(new NotifyIcon(), storage, false);
+            hf.FensterConfigAktualisieren();
+            var baum = (TreeView)hf.Controls.Find("TV_DataConfig", true)[0];
+            TreeNode intern = baum.Nodes[0].Nodes[0];
+            typeof(Hauptformular).GetField("mouseTreeNode", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(hf, intern);
+            baum.SelectedNode = intern;
+
+            // der Dialog ist modal: ein Timer füllt ihn aus und bestätigt ihn
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is frmEingabekommandos)
+                    {
+                        timer.Stop();
+                        f.Controls.Find("tb_ID", true)[0].Text = "7";
+                        ((ComboBox)f.Controls.Find("KF_Taste", true)[0]).SelectedItem = "VK_G";
+                        Aufrufen(f, "cb_OK_Click");
+                        break;
+                    }
+            };
+            timer.Start();
+            Aufrufen(hf, "TV_DataConfig_DoubleClick");
+            timer.Dispose();
+
+            Assert.Equal(new ushort[] { 7 }, storage.KommandosAlleAuflisten(999));
+            Assert.Single(baum.Nodes[0].Nodes[0].Nodes);
         }
 
         [Fact]
