@@ -1570,7 +1570,8 @@ namespace BMSAIT
         /// <summary>
         /// Neue Flugdaten der Verarbeitung; der Worker-Thread ruft dies bei jeder Abfrage auf. Der
         /// Aufruf wird an den UI-Thread weitergegeben (nur, wenn das Fenster schon ein Handle hat).
-        /// Bei Sync an werden die Daten übernommen und angezeigt, bei Sync aus verworfen.
+        /// Bei Sync an werden die Daten übernommen und angezeigt, solange der Monitor sichtbar ist;
+        /// bei Sync aus werden sie verworfen.
         /// </summary>
         public void DatenAktualisieren(FlightData daten)
         {
@@ -1581,7 +1582,7 @@ namespace BMSAIT
                 BeginInvoke(new Action<FlightData>(DatenAktualisieren), daten);
                 return;
             }
-            if (daten != null && rb_Sync_on.Checked)
+            if (daten != null && rb_Sync_on.Checked && Visible)
             {
                 _lastFlightData = daten;
                 DatenAnzeigen();
@@ -1670,17 +1671,17 @@ namespace BMSAIT
                 cb_lb1_CP_FltControlSys.Checked = (daten.lightBits & (uint)LightBits.FltControlSys) != 0;
                 cb_lb2_CP_Probeheat.Checked = (daten.lightBits2 & (uint)LightBits2.PROBEHEAT) != 0;
                 cb_lb1_FuelLow.Checked = (daten.lightBits & (uint)LightBits.FuelLow) != 0;
-                cb_lb1_RefuelDISC.Checked = (daten.lightBits & (uint)LightBits.RefuelDSC) != 0;
+                cb_lb1_RefuelDISC.Checked = (daten.lightBits & (uint)LightBits.RefuelDISC) != 0;
                 cb_lb1_RefuelAR.Checked = (daten.lightBits & (uint)LightBits.RefuelAR) != 0;
                 cb_lb1_RefuelRDY.Checked = (daten.lightBits & (uint)LightBits.RefuelRDY) != 0;
-                cb_lb1_AOAbelow.Checked = (daten.lightBits & (uint)LightBits.AOABelow) != 0;
+                cb_lb1_AOAbelow.Checked = (daten.lightBits & (uint)LightBits.AOAbelow) != 0;
                 cb_lb1_AOAon.Checked = (daten.lightBits & (uint)LightBits.AOAOn) != 0;
                 cb_lb1_AOAAbove.Checked = (daten.lightBits & (uint)LightBits.AOAAbove) != 0;
                 cb_lb1_CP_Hook.Checked = (daten.lightBits & (uint)LightBits.Hook) != 0;
                 cb_lb1_CP_IFF.Checked = (daten.lightBits & (uint)LightBits.IFF) != 0;
                 cb_lb1_CP_NWSFail.Checked = (daten.lightBits & (uint)LightBits.NWSFail) != 0;
                 cb_lb1_CP_Overheat.Checked = (daten.lightBits & (uint)LightBits.Overheat) != 0;
-                cb_lb1_CP_EquipHot.Checked = (daten.lightBits & (uint)LightBits.EQUIP_HOT) != 0;
+                cb_lb1_CP_EquipHot.Checked = (daten.lightBits & (uint)LightBits.EquipHot) != 0;
                 cb_lb1_CP_CabinPress.Checked = (daten.lightBits & (uint)LightBits.CabinPress) != 0;
                 cb_lb1_CP_RadarAlt.Checked = (daten.lightBits & (uint)LightBits.RadarAlt) != 0;
                 cb_lb1_CP_Avionics.Checked = (daten.lightBits & (uint)LightBits.Avionics) != 0;
@@ -1698,13 +1699,13 @@ namespace BMSAIT
                 cb_lb2_TWA_AuxAct.Checked = (daten.lightBits2 & (uint)LightBits2.AuxAct) != 0;
                 cb_lb2_TWA_AuxSrch.Checked = (daten.lightBits2 & (uint)LightBits2.AuxSrch) != 0;
                 cb_lb2_TWP_Launch.Checked = (daten.lightBits2 & (uint)LightBits2.Launch) != 0;
-                cb_lb2_TWP_Handoff.Checked = (daten.lightBits2 & (uint)LightBits2.HandOff) != 0;
+                cb_lb2_TWP_Handoff.Checked = (daten.lightBits2 & (uint)LightBits2.Handoff) != 0;
                 cb_lb2_TWP_TgtSep.Checked = (daten.lightBits2 & (uint)LightBits2.TgtSep) != 0;
                 cb_lb2_TWP_Unk.Checked = (daten.lightBits2 & (uint)LightBits2.Unk) != 0;
                 cb_lb2_TWP_Naval.Checked = (daten.lightBits2 & (uint)LightBits2.Naval) != 0;
                 cb_lb2_TWP_PriMode.Checked = (daten.lightBits2 & (uint)LightBits2.PriMode) != 0;
-                cb_lb2_ECMFail.Checked = (daten.lightBits2 & (uint)LightBits2.EcmFail) != 0;
-                cb_lb2_ECMPwr.Checked = (daten.lightBits2 & (uint)LightBits2.EcmPwr) != 0;
+                cb_lb2_ECMFail.Checked = (daten.lightBits2 & (uint)LightBits2.ECMFail) != 0;
+                cb_lb2_ECMPwr.Checked = (daten.lightBits2 & (uint)LightBits2.ECMPwr) != 0;
                 cb_lb2_CMDS_Rdy.Checked = (daten.lightBits2 & (uint)LightBits2.Rdy) != 0;
                 cb_lb2_CMDS_Degr.Checked = (daten.lightBits2 & (uint)LightBits2.Degr) != 0;
                 cb_lb2_CMDS_NoGo.Checked = (daten.lightBits2 & (uint)LightBits2.NoGo) != 0;
@@ -1712,21 +1713,21 @@ namespace BMSAIT
                 cb_lb2_CMDS_FlareLo.Checked = (daten.lightBits2 & (uint)LightBits2.FlareLo) != 0;
                 cb_lb2_CMDS_ChaffLo.Checked = (daten.lightBits2 & (uint)LightBits2.ChaffLo) != 0;
                 cb_lb3_CP_Inlet_Icing.Checked = (daten.lightBits3 & (uint)LightBits3.Inlet_Icing) != 0;
-                cb_lb3_BITTest.Checked = (daten.lightBits3 & (uint)LightBits3.SysTest) != 0;
+                cb_lb3_BITTest.Checked = (daten.lightBits3 & (uint)LightBits3.BITTest) != 0;
                 cb_lb3_ParkingBrake.Checked = (daten.lightBits3 & (uint)LightBits3.ParkBrakeOn) != 0;
                 cb_HSI_MiddleMarker.Checked = (daten.hsiBits & (uint)HsiBits.MiddleMarker) != 0;
                 cb_HSI_OuterMarker.Checked = (daten.hsiBits & (uint)HsiBits.OuterMarker) != 0;
-                cb_HSI_AOA_off.Checked = (daten.hsiBits & (uint)HsiBits.AOA) != 0;
-                cb_HSI_VVI_off.Checked = (daten.hsiBits & (uint)HsiBits.VVI) != 0;
-                cb_HSI_BUP_ADI_off.Checked = (daten.hsiBits & (uint)HsiBits.BUP_ADI_OFF) != 0;
-                cb_HSI_HSI_off.Checked = (daten.hsiBits & (uint)HsiBits.HSI_OFF) != 0;
+                cb_HSI_AOA_off.Checked = (daten.hsiBits & (uint)HsiBits.AOA_off) != 0;
+                cb_HSI_VVI_off.Checked = (daten.hsiBits & (uint)HsiBits.VVI_off) != 0;
+                cb_HSI_BUP_ADI_off.Checked = (daten.hsiBits & (uint)HsiBits.BUP_ADI_off) != 0;
+                cb_HSI_HSI_off.Checked = (daten.hsiBits & (uint)HsiBits.HSI_off) != 0;
                 cb_HSI_ADI_LOC.Checked = (daten.hsiBits & (uint)HsiBits.ADI_LOC) != 0;
                 cb_HSI_ADI_GS.Checked = (daten.hsiBits & (uint)HsiBits.ADI_GS) != 0;
-                cb_HSI_ADIAux.Checked = (daten.hsiBits & (uint)HsiBits.ADI_AUX) != 0;
-                cb_HSI_ADIOff.Checked = (daten.hsiBits & (uint)HsiBits.ADI_OFF) != 0;
+                cb_HSI_ADIAux.Checked = (daten.hsiBits & (uint)HsiBits.ADIAux) != 0;
+                cb_HSI_ADIOff.Checked = (daten.hsiBits & (uint)HsiBits.ADIOff) != 0;
                 cb_HSI_Init.Checked = (daten.hsiBits & (uint)HsiBits.Init) != 0;
                 cb_HSI_CourseWarning.Checked = (daten.hsiBits & (uint)HsiBits.CourseWarning) != 0;
-                cb_HSI_ILSWarning.Checked = (daten.hsiBits & (uint)HsiBits.IlsWarning) != 0;
+                cb_HSI_ILSWarning.Checked = (daten.hsiBits & (uint)HsiBits.ILSWarning) != 0;
                 cb_HSI_FromTrue.Checked = (daten.hsiBits & (uint)HsiBits.FromTrue) != 0;
                 cb_HSIToTrue.Checked = (daten.hsiBits & (uint)HsiBits.ToTrue) != 0;
                 cb_blink_TWA_AuxSrch.Checked = (daten.blinkBits & (uint)BlinkBits.AuxSrch) != 0;
@@ -1735,7 +1736,7 @@ namespace BMSAIT
                 cb_Blink_TWP_Unk.Checked = (daten.blinkBits & (uint)BlinkBits.Unk) != 0;
                 cb_Blink_TWP_Pri.Checked = (daten.blinkBits & (uint)BlinkBits.PriMode) != 0;
                 cb_Blink_TWP_Launch.Checked = (daten.blinkBits & (uint)BlinkBits.Launch) != 0;
-                cb_fd2pb_JFSOn.Checked = (daten.powerBits & (uint)PowerBits.JetFuelStarter) != 0;
+                cb_fd2pb_JFSOn.Checked = (daten.powerBits & (uint)PowerBits.JFSOn) != 0;
                 cb_lb_AutoPilotOn.Checked = (daten.lightBits & (uint)LightBits.AutoPilotOn) != 0;
                 cb_fd2_ECMBit1_F.Checked = (daten.ecmBits[0] & 0x40) != 0;
                 cb_fd2_ECMBit1_S.Checked = (daten.ecmBits[0] & 0x08) != 0;
@@ -1759,7 +1760,8 @@ namespace BMSAIT
                 cb_fd2_ECMBit5_T.Checked = (daten.ecmBits[4] & 0x20) != 0;
                 cb_pb_MainGen.Checked = (daten.powerBits & 0x00000010) != 0;
                 cb_pb_StdbyGen.Checked = (daten.powerBits & 0x00000020) != 0;
-                cb_pb_busPowerOff.Checked = (daten.powerBits & ((uint)PowerBits.BusPowerBattery | (uint)PowerBits.BusPowerEmergency | (uint)PowerBits.BusPowerEssential | (uint)PowerBits.BusPowerNonEssential)) == 0;
+                // "Bus power off": keines der vier Bus-Bits 0x01 bis 0x08 ist gesetzt.
+                cb_pb_busPowerOff.Checked = (daten.powerBits & 0x0000000F) == 0;
                 tb_fd1_x.Text = daten.x.ToString();
                 tb_fd1_y.Text = daten.y.ToString();
                 tb_fd1_z.Text = daten.z.ToString();
@@ -1986,7 +1988,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// RefuelDSC bit in lightBits.
+        /// RefuelDISC bit in lightBits.
         /// </summary>
         private void cb_lb1_RefuelDISC_CheckedChanged(object sender, EventArgs e)
         {
@@ -1994,11 +1996,11 @@ namespace BMSAIT
             {
                 if (cb_lb1_RefuelDISC.Checked)
                 {
-                    _lastFlightData.lightBits |= (uint)LightBits.RefuelDSC;
+                    _lastFlightData.lightBits |= (uint)LightBits.RefuelDISC;
                 }
                 else
                 {
-                    _lastFlightData.lightBits &= ~(uint)LightBits.RefuelDSC;
+                    _lastFlightData.lightBits &= ~(uint)LightBits.RefuelDISC;
                 }
                 Writeback();
             }
@@ -2043,7 +2045,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// AOABelow bit in lightBits.
+        /// AOAbelow bit in lightBits.
         /// </summary>
         private void cb_lb1_AOAbelow_CheckedChanged(object sender, EventArgs e)
         {
@@ -2051,11 +2053,11 @@ namespace BMSAIT
             {
                 if (cb_lb1_AOAbelow.Checked)
                 {
-                    _lastFlightData.lightBits |= (uint)LightBits.AOABelow;
+                    _lastFlightData.lightBits |= (uint)LightBits.AOAbelow;
                 }
                 else
                 {
-                    _lastFlightData.lightBits &= ~(uint)LightBits.AOABelow;
+                    _lastFlightData.lightBits &= ~(uint)LightBits.AOAbelow;
                 }
                 Writeback();
             }
@@ -2176,7 +2178,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// EQUIP_HOT bit in lightBits.
+        /// EquipHot bit in lightBits.
         /// </summary>
         private void cb_lb1_CP_EquipHot_CheckedChanged(object sender, EventArgs e)
         {
@@ -2184,11 +2186,11 @@ namespace BMSAIT
             {
                 if (cb_lb1_CP_EquipHot.Checked)
                 {
-                    _lastFlightData.lightBits |= (uint)LightBits.EQUIP_HOT;
+                    _lastFlightData.lightBits |= (uint)LightBits.EquipHot;
                 }
                 else
                 {
-                    _lastFlightData.lightBits &= ~(uint)LightBits.EQUIP_HOT;
+                    _lastFlightData.lightBits &= ~(uint)LightBits.EquipHot;
                 }
                 Writeback();
             }
@@ -2290,7 +2292,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Gear handle light (GEARHANDLE) in lightBits2, the bit DCSDataReceiver sets by number (0x40000000).
+        /// Gear handle light (GEARHANDLE) in lightBits2, the bit DCSDataReceiver sets by number
+        /// (0x40000000).
         /// </summary>
         private void cb_lb2_GearHandle_CheckedChanged(object sender, EventArgs e)
         {
@@ -2518,7 +2521,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// HandOff bit in lightBits2.
+        /// Handoff bit in lightBits2.
         /// </summary>
         private void cb_lb2_TWP_Handoff_CheckedChanged(object sender, EventArgs e)
         {
@@ -2526,11 +2529,11 @@ namespace BMSAIT
             {
                 if (cb_lb2_TWP_Handoff.Checked)
                 {
-                    _lastFlightData.lightBits2 |= (uint)LightBits2.HandOff;
+                    _lastFlightData.lightBits2 |= (uint)LightBits2.Handoff;
                 }
                 else
                 {
-                    _lastFlightData.lightBits2 &= ~(uint)LightBits2.HandOff;
+                    _lastFlightData.lightBits2 &= ~(uint)LightBits2.Handoff;
                 }
                 Writeback();
             }
@@ -2613,7 +2616,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// EcmFail bit in lightBits2.
+        /// ECMFail bit in lightBits2.
         /// </summary>
         private void cb_lb2_ECMFail_CheckedChanged(object sender, EventArgs e)
         {
@@ -2621,18 +2624,18 @@ namespace BMSAIT
             {
                 if (cb_lb2_ECMFail.Checked)
                 {
-                    _lastFlightData.lightBits2 |= (uint)LightBits2.EcmFail;
+                    _lastFlightData.lightBits2 |= (uint)LightBits2.ECMFail;
                 }
                 else
                 {
-                    _lastFlightData.lightBits2 &= ~(uint)LightBits2.EcmFail;
+                    _lastFlightData.lightBits2 &= ~(uint)LightBits2.ECMFail;
                 }
                 Writeback();
             }
         }
 
         /// <summary>
-        /// EcmPwr bit in lightBits2.
+        /// ECMPwr bit in lightBits2.
         /// </summary>
         private void cb_lb2_ECMPwr_CheckedChanged(object sender, EventArgs e)
         {
@@ -2640,11 +2643,11 @@ namespace BMSAIT
             {
                 if (cb_lb2_ECMPwr.Checked)
                 {
-                    _lastFlightData.lightBits2 |= (uint)LightBits2.EcmPwr;
+                    _lastFlightData.lightBits2 |= (uint)LightBits2.ECMPwr;
                 }
                 else
                 {
-                    _lastFlightData.lightBits2 &= ~(uint)LightBits2.EcmPwr;
+                    _lastFlightData.lightBits2 &= ~(uint)LightBits2.ECMPwr;
                 }
                 Writeback();
             }
@@ -2784,7 +2787,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// The BIT test box writes the SysTest bit in lightBits3.
+        /// The BIT test box writes the BITTest bit in lightBits3.
         /// </summary>
         private void cb_lb3_BITTest_CheckedChanged(object sender, EventArgs e)
         {
@@ -2792,18 +2795,19 @@ namespace BMSAIT
             {
                 if (cb_lb3_BITTest.Checked)
                 {
-                    _lastFlightData.lightBits3 |= (uint)LightBits3.SysTest;
+                    _lastFlightData.lightBits3 |= (uint)LightBits3.BITTest;
                 }
                 else
                 {
-                    _lastFlightData.lightBits3 &= ~(uint)LightBits3.SysTest;
+                    _lastFlightData.lightBits3 &= ~(uint)LightBits3.BITTest;
                 }
                 Writeback();
             }
         }
 
         /// <summary>
-        /// Same ParkBrakeOn bit in lightBits3 as the parking brake box on the gear page; both boxes show one light.
+        /// Same ParkBrakeOn bit in lightBits3 as the parking brake box on the gear page; both boxes
+        /// show one light.
         /// </summary>
         private void cb_lb3_ParkingBrake_CheckedChanged(object sender, EventArgs e)
         {
@@ -2860,7 +2864,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// AOA (off flag) bit in hsiBits.
+        /// AOA_off bit in hsiBits.
         /// </summary>
         private void cb_HSI_AOA_off_CheckedChanged(object sender, EventArgs e)
         {
@@ -2868,18 +2872,18 @@ namespace BMSAIT
             {
                 if (cb_HSI_AOA_off.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.AOA;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.AOA_off;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.AOA;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.AOA_off;
                 }
                 Writeback();
             }
         }
 
         /// <summary>
-        /// VVI (off flag) bit in hsiBits.
+        /// VVI_off bit in hsiBits.
         /// </summary>
         private void cb_HSI_VVI_off_CheckedChanged(object sender, EventArgs e)
         {
@@ -2887,18 +2891,18 @@ namespace BMSAIT
             {
                 if (cb_HSI_VVI_off.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.VVI;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.VVI_off;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.VVI;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.VVI_off;
                 }
                 Writeback();
             }
         }
 
         /// <summary>
-        /// BUP_ADI_OFF bit in hsiBits.
+        /// BUP_ADI_off bit in hsiBits.
         /// </summary>
         private void cb_HSI_BUP_ADI_off_CheckedChanged(object sender, EventArgs e)
         {
@@ -2906,18 +2910,18 @@ namespace BMSAIT
             {
                 if (cb_HSI_BUP_ADI_off.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.BUP_ADI_OFF;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.BUP_ADI_off;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.BUP_ADI_OFF;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.BUP_ADI_off;
                 }
                 Writeback();
             }
         }
 
         /// <summary>
-        /// HSI_OFF bit in hsiBits.
+        /// HSI_off bit in hsiBits.
         /// </summary>
         private void cb_HSI_HSI_off_CheckedChanged(object sender, EventArgs e)
         {
@@ -2925,11 +2929,11 @@ namespace BMSAIT
             {
                 if (cb_HSI_HSI_off.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.HSI_OFF;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.HSI_off;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.HSI_OFF;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.HSI_off;
                 }
                 Writeback();
             }
@@ -2974,7 +2978,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// ADI_AUX bit in hsiBits.
+        /// ADIAux bit in hsiBits.
         /// </summary>
         private void cb_HSI_ADIAux_CheckedChanged(object sender, EventArgs e)
         {
@@ -2982,18 +2986,18 @@ namespace BMSAIT
             {
                 if (cb_HSI_ADIAux.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.ADI_AUX;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.ADIAux;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.ADI_AUX;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.ADIAux;
                 }
                 Writeback();
             }
         }
 
         /// <summary>
-        /// ADI_OFF bit in hsiBits.
+        /// ADIOff bit in hsiBits.
         /// </summary>
         private void cb_HSI_ADIOff_CheckedChanged(object sender, EventArgs e)
         {
@@ -3001,11 +3005,11 @@ namespace BMSAIT
             {
                 if (cb_HSI_ADIOff.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.ADI_OFF;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.ADIOff;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.ADI_OFF;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.ADIOff;
                 }
                 Writeback();
             }
@@ -3050,7 +3054,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// IlsWarning bit in hsiBits.
+        /// ILSWarning bit in hsiBits.
         /// </summary>
         private void cb_HSI_ILSWarning_CheckedChanged(object sender, EventArgs e)
         {
@@ -3058,11 +3062,11 @@ namespace BMSAIT
             {
                 if (cb_HSI_ILSWarning.Checked)
                 {
-                    _lastFlightData.hsiBits |= (uint)HsiBits.IlsWarning;
+                    _lastFlightData.hsiBits |= (uint)HsiBits.ILSWarning;
                 }
                 else
                 {
-                    _lastFlightData.hsiBits &= ~(uint)HsiBits.IlsWarning;
+                    _lastFlightData.hsiBits &= ~(uint)HsiBits.ILSWarning;
                 }
                 Writeback();
             }
@@ -3221,7 +3225,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// JetFuelStarter bit in powerBits. It is separate from the JFS light in lightBits2.
+        /// JFSOn bit in powerBits. It is separate from the JFS light in lightBits2.
         /// </summary>
         private void cb_fd2pb_JFSOn_CheckedChanged(object sender, EventArgs e)
         {
@@ -3229,11 +3233,11 @@ namespace BMSAIT
             {
                 if (cb_fd2pb_JFSOn.Checked)
                 {
-                    _lastFlightData.powerBits |= (uint)PowerBits.JetFuelStarter;
+                    _lastFlightData.powerBits |= (uint)PowerBits.JFSOn;
                 }
                 else
                 {
-                    _lastFlightData.powerBits &= ~(uint)PowerBits.JetFuelStarter;
+                    _lastFlightData.powerBits &= ~(uint)PowerBits.JFSOn;
                 }
                 Writeback();
             }
@@ -3660,7 +3664,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Edits the altimeter calibration (AltCalReading), parsed as an int like the other whole-number fields.
+        /// Edits the altimeter calibration (AltCalReading), parsed as an int like the other whole-
+        /// number fields.
         /// </summary>
         private void tb_fd1_AltCal_MouseDown(object sender, MouseEventArgs e)
         {
@@ -3726,7 +3731,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Writes the barometric altitude aauz. The read-only box beside it shows the same value in whole feet.
+        /// Writes the barometric altitude aauz. The read-only box beside it shows the same value in
+        /// whole feet.
         /// </summary>
         private void tb_fd1_AAUZ_MouseDown(object sender, MouseEventArgs e)
         {
@@ -4277,7 +4283,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// UHF preset 20 is UhfPresetFreq[19]. Like the backup radio frequency it is a whole number, for example 251000; "251.000" fails and nothing is written.
+        /// UHF preset 20 is UhfPresetFreq[19]. Like the backup radio frequency it is a whole number,
+        /// for example 251000; "251.000" fails and nothing is written.
         /// </summary>
         private void tb_ChFreq20_MouseDown(object sender, MouseEventArgs e)
         {
@@ -4739,7 +4746,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// The mode 1 code is held in a char as a number (DCSDataReceiver stores the digit value there). The box shows and takes that number, not a character.
+        /// The mode 1 code is held in a char as a number (DCSDataReceiver stores the digit value
+        /// there). The box shows and takes that number, not a character.
         /// </summary>
         private void tb_IFF_Mode1_MouseDown(object sender, MouseEventArgs e)
         {
@@ -4871,7 +4879,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Enter-only commit for instrLight as an int. A failed parse keeps the old value, which is still written back.
+        /// Enter-only commit for instrLight as an int. A failed parse keeps the old value, which is
+        /// still written back.
         /// </summary>
         private void tb_fd1_InstrLight_KeyDown(object sender, KeyEventArgs e)
         {
@@ -4966,7 +4975,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Enter commits ecmOper. Enum.TryParse takes the state's name, as the box shows it, or its number.
+        /// Enter commits ecmOper. Enum.TryParse takes the state's name, as the box shows it, or its
+        /// number.
         /// </summary>
         private void tb_fd2_ECMOper_KeyDown(object sender, KeyEventArgs e)
         {
@@ -5003,7 +5013,8 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// DED boxes 1 to 5 map to DEDLines[0] to DEDLines[4]. The text is stored as typed, committed with Enter.
+        /// DED boxes 1 to 5 map to DEDLines[0] to DEDLines[4]. The text is stored as typed, committed
+        /// with Enter.
         /// </summary>
         private void tb_fd1_DED1_KeyDown(object sender, KeyEventArgs e)
         {

@@ -13,7 +13,6 @@ namespace BMSAIT.Tests
 {
     // Das Shared Memory ist eine Datei, die die Umgebungsvariable F4_SHAREDMEM nennt: jeder Test
     // bekommt seine eigene, und die alte Einstellung wird danach wiederhergestellt.
-    [Collection("SharedMemory")]
     public class DataMonitorTests : IDisposable
     {
         private readonly string _alterPfad = Environment.GetEnvironmentVariable("F4_SHAREDMEM");
