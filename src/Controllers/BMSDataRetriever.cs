@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using BMSAIT.Resources;
 using F4SharedMem;
@@ -30,6 +31,11 @@ namespace BMSAIT.Controllers
         private string _zustand;
         // Variablen, zu denen schon eine Meldung ausgegeben wurde (nur einmal je ID, nicht bei jeder Abfrage)
         private readonly HashSet<ushort> _gemeldet = new HashSet<ushort>();
+
+        // die Enums der Bits, nach dem Namen ihres Bitworts (lightBits3 -> LightBits3), einmal gesucht
+        private static readonly Dictionary<string, Type> BitEnums = typeof(LightBits).Assembly.GetTypes()
+            .Where(t => t.IsEnum && t.Namespace == typeof(LightBits).Namespace)
+            .ToDictionary(t => t.Name, StringComparer.OrdinalIgnoreCase);
 
         public BMSDataRetriever(Hauptformular hf, StoreConfig storage)
         {
@@ -111,9 +117,8 @@ namespace BMSAIT.Controllers
             {
                 if (bit != null)
                 {
-                    // das Enum der Bits heißt wie das Bitwort (lightBits3 -> LightBits3)
-                    Type bits = Array.Find(typeof(LightBits).Assembly.GetTypes(), t => t.IsEnum && t.Namespace == typeof(LightBits).Namespace && string.Equals(t.Name, feldname, StringComparison.OrdinalIgnoreCase));
-                    if (bits == null || !Enum.IsDefined(bits, bit)) return Melden(id, localtext.FDR_Message04 + ": " + bezeichnung);
+                    Type bits;
+                    if (!BitEnums.TryGetValue(feldname, out bits) || !Enum.IsDefined(bits, bit)) return Melden(id, localtext.FDR_Message04 + ": " + bezeichnung);
                     wert = (Convert.ToUInt32(wert, CultureInfo.InvariantCulture) & Convert.ToUInt32(Enum.Parse(bits, bit), CultureInfo.InvariantCulture)) != 0;
                 }
 
