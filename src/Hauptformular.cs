@@ -1000,7 +1000,8 @@ namespace BMSAIT {
         private void TV_DataConfig_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
             // Selecting the hovered node on mouse down makes a right-click select the node before
             // its context menu opens.
-            TV_DataConfig.SelectedNode = mouseTreeNode;   //TreeView-Objekt bekommt den "im MouseHover-Event" ermittelten Node zugewiesen, damit das ContextMenu die korrekten Einträge ermitteln kann.
+            // Mono: vor dem ersten Hover ist mouseTreeNode null, und SelectedNode = null ließe Mono beim Loslassen AfterSelect ohne Knoten melden (.NET wählt den angeklickten Knoten)
+            if (mouseTreeNode != null) TV_DataConfig.SelectedNode = mouseTreeNode;   //TreeView-Objekt bekommt den "im MouseHover-Event" ermittelten Node zugewiesen, damit das ContextMenu die korrekten Einträge ermitteln kann.
         }
 
         private void btn_Datenmonitor_Click_1(object sender, EventArgs e) {

@@ -207,7 +207,8 @@ namespace BMSAIT.Controllers
                 if (_laeuft) return;
 
                 Thread.Sleep(warten);
-                string antwort = port.ReadExisting().Trim();
+                // Mono: ReadExisting ohne empfangene Daten wirft nach ReadTimeout eine TimeoutException (.NET gibt "" zurück)
+                string antwort = port.BytesToRead > 0 ? port.ReadExisting().Trim() : "";
                 if (string.IsNullOrEmpty(antwort))
                     _hf.MessageAusgabe(localtext.CMC_Message06 + ": " + port.PortName);
                 else

@@ -244,7 +244,8 @@ namespace BMSAIT.UI
             {
                 if (WasOpenIt[ArrayPos] != 2)
                 {
-                    string ZielBuffer = CP.ReadExisting();
+                    // Mono: ReadExisting ohne empfangene Daten wirft nach ReadTimeout eine TimeoutException (.NET gibt "" zurück)
+                    string ZielBuffer = CP.BytesToRead > 0 ? CP.ReadExisting() : "";
 
                     if (!string.IsNullOrEmpty(ZielBuffer))
                     {

@@ -104,7 +104,8 @@ namespace BMSAIT.UI
                 Thread.Sleep(100);
 
                 //Antwort lesen
-                string returnMessage = p.ReadExisting();
+                // Mono: ReadExisting ohne empfangene Daten wirft nach ReadTimeout eine TimeoutException (.NET gibt "" zurück)
+                string returnMessage = p.BytesToRead > 0 ? p.ReadExisting() : "";
 
                 if (string.IsNullOrEmpty(returnMessage))
                 {

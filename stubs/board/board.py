@@ -10,7 +10,7 @@
 #     "A3,512" an axis value); in pull mode "P<position>,<variable id>" for each --pull pair
 #     every 200 ms.
 # The program needs stubs/board/ptyioctl.so in LD_PRELOAD to open the pseudo-terminal.
-# Start: python3 stubs/board/board.py [--port /dev/ttyUSB0] [--name Testboard] [--pull 0:1 2:5] [--keep]
+# Start: python3 stubs/board/board.py [--port /dev/ttyUSB0] [--name Testboard] [--pull 0:1 2:5] [--keep] [--silent]
 import argparse
 import os
 import select
@@ -37,6 +37,7 @@ def main():
     ap.add_argument("--pull", nargs="*", default=[], metavar="POS:VAR",
                     help="variables requested in pull mode, e.g. 0:1 2:5")
     ap.add_argument("--keep", action="store_true", help="keep running after standard input ends")
+    ap.add_argument("--silent", action="store_true", help="answer no system command")
     args = ap.parse_args()
     pull = [tuple(p.split(":", 1)) for p in args.pull]
 
@@ -73,7 +74,8 @@ def main():
             cmd = msg[0]
             antwort = "BMSAIT " + args.name if cmd == 128 else ANTWORTEN.get(cmd, "Unbekannter Befehl %d" % cmd)
             ausgeben("Befehl %d: %s" % (cmd, antwort))
-            senden(antwort)
+            if not args.silent:
+                senden(antwort)
             if cmd == 130:
                 pullmodus = True
             elif cmd == 131:

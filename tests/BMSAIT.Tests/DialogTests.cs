@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using BMSAIT.Resources;
 using BMSAIT.UI;
+using WindowsInput.Native;
 using Xunit;
 
 namespace BMSAIT.Tests
@@ -231,6 +232,140 @@ namespace BMSAIT.Tests
                 }
             }
             finally { File.Delete(csv); }
+        }
+        /// <summary>Alle Knoten des Baums im Hauptformular, von oben nach unten.</summary>
+        private static string[] Baum(Hauptformular hf)
+        {
+            Func<TreeNodeCollection, string[]> texte = null;
+            texte = knoten => knoten.Cast<TreeNode>().SelectMany(n => new[] { n.Text }.Concat(texte(n.Nodes))).ToArray();
+            return texte(Feld<TreeView>(hf, "TV_DataConfig").Nodes);
+        }
+
+        [Fact]
+        public void BenutzerkonfigurationWirdGespeichertUndGeladen()
+        {
+            string datei = Path.GetTempFileName();
+            var st = new StoreConfig();
+            using (var hf = new Hauptformular(new NotifyIcon(), st, false))
+            {
+                st.AddRef(hf);
+                st.VariablenLaden(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv"));
+                ushort push = st.DeviceHinzufügen("/dev/ttyUSB11", 57600, 999, "Pult", 1, 100);
+                ushort pull = st.DeviceHinzufügen("/dev/ttyUSB12", 115200, 999, "Panel", 2, 300);
+                st.ZuordnungHinzufügen(push, st.MethodeSuchen("kias"), 3, "[@]", "123", 5);
+                st.KommandoSpeichern(push, 7, 1, 0, (uint)VirtualKeyCode.VK_G, 1, "Fahrwerk", true, false, true);
+                st.KommandoSpeichern(pull, 8, 3, 2, 1, 3, "Schub");
+                st.KommandoSpeichern(999, 9, 1, 0, (uint)VirtualKeyCode.VK_P, 0, "Pause");
+                Assert.True(st.UserKonfigurationSpeichern(datei));
+            }
+
+            st = new StoreConfig();
+            using (var hf = new Hauptformular(new NotifyIcon(), st, false))
+            {
+                st.AddRef(hf);
+                st.VariablenLaden(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv"));
+                st.UserKonfigurationLaden(datei);
+                hf.FensterConfigAktualisieren();
+                Assert.Equal(new[] { "BMSAIT", localtext.HF_Message59, "Pause", "/dev/ttyUSB11 (Pult)", "kias", "Fahrwerk", "/dev/ttyUSB12 (Panel)", "Schub" }, Baum(hf));
+
+                ushort push = st.DeviceSuchen("/dev/ttyUSB11"), pull = st.DeviceSuchen("/dev/ttyUSB12"), kias = st.MethodeSuchen("kias");
+                Assert.Equal(new object[] { 57600, 100, (byte)1, 115200, 300, (byte)2 }, new object[] { st.DeviceBaudLesen(push), (int)st.DeviceRefreshRateLesen(push), st.DeviceModeLesen(push), st.DeviceBaudLesen(pull), (int)st.DeviceRefreshRateLesen(pull), st.DeviceModeLesen(pull) });
+                Assert.Equal(new object[] { (ushort)3, "[@]", "123", (ushort)5 }, new object[] { st.ZuordnungPositionLesen(push, kias), st.ZuordnungZeichenketteLesen(push, kias), st.ZuordnungTestdatenLesen(push, kias), st.ZuordnungPauseLesen(push, kias) });
+                Kommandos taste = st.KommandoLesen(push, 7);
+                Assert.Equal(new object[] { (byte)1, (uint)VirtualKeyCode.VK_G, (byte)1, true, false, true }, new object[] { taste.Typ, taste.Taste, taste.Modus, taste.STRG, taste.ALT, taste.SHIFT });
+                Assert.Equal(new object[] { (byte)2, 1u }, new object[] { st.KommandoJoystickID(pull, 8), st.KommandoAchsenID(pull, 8) });
+
+                // eine Datei, die es nicht gibt, wird gemeldet
+                st.UserKonfigurationLaden(datei + ".fehlt");
+                Assert.Contains(localtext.SC_Message04, hf.TB_Console.Text);
+            }
+            File.Delete(datei);
+            File.Delete(Path.ChangeExtension(datei, ".bak"));
+        }
+
+        /// <summary>Wählt das Gerät im Baum aus und gibt zurück, was die Infobox zeigt.</summary>
+        private static string[] GeraetImBaum(Hauptformular hf, string port)
+        {
+            TreeView baum = Feld<TreeView>(hf, "TV_DataConfig");
+            Assert.NotEqual(IntPtr.Zero, baum.Handle);
+            baum.SelectedNode = baum.Nodes[0].Nodes[port];
+            return new[] { "tb_info1", "tb_info2", "tb_info3", "tb_info4", "tb_info5" }.Select(n => Feld<TextBox>(hf, n).Text).ToArray();
+        }
+
+        [Fact]
+        public void GeraeteDialogLegtAnBearbeitetUndBaumLoescht()
+        {
+            var st = new StoreConfig();
+            using (StandIn.Platine(out string port))
+            using (var hf = new Hauptformular(new NotifyIcon(), st, false))
+            {
+                st.AddRef(hf);
+                st.VariablenLaden(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv"));
+                var f = new frmDatenauswahlCOM(hf, st, 999);
+                Aufrufen(f, "frmDatenauswahl_Load", null, EventArgs.Empty);
+                Feld<ComboBox>(f, "KF_COMPort").Text = port;
+                Feld<TextBox>(f, "tb_bezeichnung").Text = "Pult";
+                Feld<TextBox>(f, "tb_RefreshRate").Text = "150";
+                Feld<RadioButton>(f, "rb_PULL").Checked = true;
+                // ohne Baudrate wird nichts gespeichert
+                Assert.Equal(localtext.DatenCOM_Message02, Meldung(() => OK(f)));
+                Assert.Empty(st.DeviceAlleAuflisten());
+                Feld<ComboBox>(f, "KF_BaudRate").Text = "115200";
+                Assert.Null(Meldung(() => OK(f)));
+                ushort dev = st.DeviceSuchen(port);
+                Assert.Equal(new[] { port, "115200", "Pult", "150", localtext.HF_Message26 }, GeraetImBaum(hf, port));
+
+                f = new frmDatenauswahlCOM(hf, st, dev);
+                Aufrufen(f, "frmDatenauswahl_Load", null, EventArgs.Empty);
+                Feld<TextBox>(f, "tb_RefreshRate").Text = "80";
+                Feld<RadioButton>(f, "rb_PUSH").Checked = true;
+                Assert.Null(Meldung(() => OK(f)));
+                Assert.Equal(new[] { port, "115200", "Pult", "80", localtext.HF_Message25 }, GeraetImBaum(hf, port));
+
+                st.ZuordnungHinzufügen(dev, st.MethodeSuchen("kias"), 0);
+                hf.FensterConfigAktualisieren();
+                TreeNode knoten = Feld<TreeView>(hf, "TV_DataConfig").Nodes[0].Nodes[1];
+                typeof(Hauptformular).GetField("mouseTreeNode", Privat).SetValue(hf, knoten);
+                knoten.TreeView.SelectedNode = knoten;
+                Assert.Null(Meldung(() => Aufrufen(hf, "Men_COM_löschen_click", null, EventArgs.Empty)));
+                Assert.Empty(st.DeviceAlleAuflisten());
+                Assert.Empty(st.ZuordnungDeviceLesen(dev));
+                Assert.Equal(new[] { "BMSAIT", localtext.HF_Message59 }, Baum(hf));
+            }
+        }
+
+        [Fact]
+        public void GeraetSuchenWaehltDenPortDerPlatineMitDieserBezeichnung()
+        {
+            using (StandIn.Platine(out string stumm, "--silent"))
+            using (StandIn.Platine(out string port, "--name Pultbrett"))
+            using (var hf = new Hauptformular(new NotifyIcon(), new StoreConfig(), false))
+            {
+                var f = new frmDatenauswahlCOM(hf, new StoreConfig(), 999);
+                Aufrufen(f, "frmDatenauswahl_Load", null, EventArgs.Empty);
+                Feld<ComboBox>(f, "KF_BaudRate").Text = "57600";
+                Feld<TextBox>(f, "tb_bezeichnung").Text = "Pultbrett";
+                Assert.Equal(string.Format(localtext.DatenCOM_Message04, port), Meldung(() => Aufrufen(f, "cb_search_for_device_Click", null, EventArgs.Empty)));
+                Assert.Equal(port, Feld<ComboBox>(f, "KF_COMPort").Text);
+
+                Feld<TextBox>(f, "tb_bezeichnung").Text = "Schaltpult";
+                Assert.Equal(localtext.DatenCOM_Message05, Meldung(() => Aufrufen(f, "cb_search_for_device_Click", null, EventArgs.Empty)));
+            }
+        }
+
+        [Fact]
+        public void PortScanListetDiePlatine()
+        {
+            using (StandIn.Platine(out string stumm, "--silent"))
+            using (StandIn.Platine(out string port, "--name Pultbrett"))
+            {
+                var f = new frmPortScan(57600);
+                Aufrufen(f, "frm_PortScan_Load", null, EventArgs.Empty);
+                Aufrufen(f, "cb_start_Click", null, EventArgs.Empty);
+                string[] liste = Feld<ListBox>(f, "lb_Kontakte").Items.Cast<string>().ToArray();
+                Assert.Contains(string.Format(localtext.PortScan_Message04, port, "BMSAIT Pultbrett"), liste);
+                Assert.Contains(string.Format(localtext.PortScan_Message03, stumm), liste);
+            }
         }
     }
 }

@@ -104,6 +104,11 @@ namespace BMSAIT.Tests
                 Assert.Contains(localtext.CMC_Message05 + " " + port + ": Kalibrierung", _hf.TB_Console.Text);
                 Assert.False(_storage.DevicePort(dev).IsOpen);
             }
+            using (StandIn.Platine(out string port, "--silent"))
+            {
+                new CommsController(_hf, _storage, null).SendSysCmd(_storage.DevicePort(Geraet(port, 1)), 160, 500);
+                Assert.Contains(localtext.CMC_Message06 + ": " + port, _hf.TB_Console.Text);
+            }
         }
     }
 }

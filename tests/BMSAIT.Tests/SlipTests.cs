@@ -59,6 +59,27 @@ namespace BMSAIT.Tests
         }
 
         [Fact]
+        public void SchnellerKlickImBaumZeigtDenKnoten()
+        {
+            var storage = new StoreConfig();
+            storage.DeviceHinzufügen("/dev/ttyUSB7", 57600, 999, "Pult");
+            var hf = new Hauptformular(new NotifyIcon(), storage, false);
+            hf.FensterConfigAktualisieren();
+            var baum = (TreeView)hf.Controls.Find("TV_DataConfig", true)[0];
+            Assert.NotEqual(System.IntPtr.Zero, baum.Handle);
+            baum.SelectedNode = baum.Nodes[0];
+            TreeNode geraet = baum.Nodes[0].Nodes[1];
+
+            // ein Klick ohne vorheriges Hover, während die Wurzel ausgewählt ist: die TreeView erhält Drücken und Loslassen über dem Knoten
+            var maus = new MouseEventArgs(MouseButtons.Left, 1, geraet.Bounds.X + 2, geraet.Bounds.Y + 2, 0);
+            foreach (string ereignis in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(ereignis, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(baum, new object[] { maus });
+
+            Assert.Same(geraet, baum.SelectedNode);
+            Assert.Equal("/dev/ttyUSB7", hf.Controls.Find("tb_info1", true)[0].Text);
+        }
+
+        [Fact]
         public void ZuordnungMitNeuerVariableUndPositionErsetztDieAlte()
         {
             string liste = Path.GetTempFileName();
