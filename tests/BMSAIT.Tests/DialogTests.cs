@@ -19,6 +19,8 @@ namespace BMSAIT.Tests
     public class DialogTests
     {
         private const BindingFlags Privat = BindingFlags.Instance | BindingFlags.NonPublic;
+        // Das Arbeitsverzeichnis von dotnet test ist nicht der Ausgabeordner.
+        private static readonly string Variablenliste = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv");
 
         private static T Feld<T>(object form, string name)
         {
@@ -147,12 +149,17 @@ namespace BMSAIT.Tests
         /// </summary>
         private static string[] ImBaum(Hauptformular hf, string beschreibung)
         {
+            return Infobox(hf, baum => baum.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Single(n => n.Text == beschreibung)).Skip(2).ToArray();
+        }
+
+        /// <summary>Wählt den Knoten im Baum aus und gibt zurück, was die Infobox zeigt (tb_info1 bis tb_info5).</summary>
+        private static string[] Infobox(Hauptformular hf, Func<TreeView, TreeNode> knoten)
+        {
             TreeView baum = Feld<TreeView>(hf, "TV_DataConfig");
             // Mono meldet AfterSelect erst, wenn das Fenster des Baums erzeugt ist.
             Assert.NotEqual(IntPtr.Zero, baum.Handle);
-            TreeNode knoten = baum.Nodes[0].Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()).Single(n => n.Text == beschreibung);
-            baum.SelectedNode = knoten;
-            return new[] { "tb_info3", "tb_info4", "tb_info5" }.Select(n => Feld<TextBox>(hf, n).Text).ToArray();
+            baum.SelectedNode = knoten(baum);
+            return new[] { "tb_info1", "tb_info2", "tb_info3", "tb_info4", "tb_info5" }.Select(n => Feld<TextBox>(hf, n).Text).ToArray();
         }
 
         [Fact]
@@ -233,6 +240,7 @@ namespace BMSAIT.Tests
             }
             finally { File.Delete(csv); }
         }
+
         /// <summary>Alle Knoten des Baums im Hauptformular, von oben nach unten.</summary>
         private static string[] Baum(Hauptformular hf)
         {
@@ -249,7 +257,7 @@ namespace BMSAIT.Tests
             using (var hf = new Hauptformular(new NotifyIcon(), st, false))
             {
                 st.AddRef(hf);
-                st.VariablenLaden(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv"));
+                st.VariablenLaden(Variablenliste);
                 ushort push = st.DeviceHinzufügen("/dev/ttyUSB11", 57600, 999, "Pult", 1, 100);
                 ushort pull = st.DeviceHinzufügen("/dev/ttyUSB12", 115200, 999, "Panel", 2, 300);
                 st.ZuordnungHinzufügen(push, st.MethodeSuchen("kias"), 3, "[@]", "123", 5);
@@ -263,7 +271,7 @@ namespace BMSAIT.Tests
             using (var hf = new Hauptformular(new NotifyIcon(), st, false))
             {
                 st.AddRef(hf);
-                st.VariablenLaden(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv"));
+                st.VariablenLaden(Variablenliste);
                 st.UserKonfigurationLaden(datei);
                 hf.FensterConfigAktualisieren();
                 Assert.Equal(new[] { "BMSAIT", localtext.HF_Message59, "Pause", "/dev/ttyUSB11 (Pult)", "kias", "Fahrwerk", "/dev/ttyUSB12 (Panel)", "Schub" }, Baum(hf));
@@ -283,15 +291,6 @@ namespace BMSAIT.Tests
             File.Delete(Path.ChangeExtension(datei, ".bak"));
         }
 
-        /// <summary>Wählt das Gerät im Baum aus und gibt zurück, was die Infobox zeigt.</summary>
-        private static string[] GeraetImBaum(Hauptformular hf, string port)
-        {
-            TreeView baum = Feld<TreeView>(hf, "TV_DataConfig");
-            Assert.NotEqual(IntPtr.Zero, baum.Handle);
-            baum.SelectedNode = baum.Nodes[0].Nodes[port];
-            return new[] { "tb_info1", "tb_info2", "tb_info3", "tb_info4", "tb_info5" }.Select(n => Feld<TextBox>(hf, n).Text).ToArray();
-        }
-
         [Fact]
         public void GeraeteDialogLegtAnBearbeitetUndBaumLoescht()
         {
@@ -300,7 +299,7 @@ namespace BMSAIT.Tests
             using (var hf = new Hauptformular(new NotifyIcon(), st, false))
             {
                 st.AddRef(hf);
-                st.VariablenLaden(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BMSAIT-Variablen.csv"));
+                st.VariablenLaden(Variablenliste);
                 var f = new frmDatenauswahlCOM(hf, st, 999);
                 Aufrufen(f, "frmDatenauswahl_Load", null, EventArgs.Empty);
                 Feld<ComboBox>(f, "KF_COMPort").Text = port;
@@ -313,18 +312,18 @@ namespace BMSAIT.Tests
                 Feld<ComboBox>(f, "KF_BaudRate").Text = "115200";
                 Assert.Null(Meldung(() => OK(f)));
                 ushort dev = st.DeviceSuchen(port);
-                Assert.Equal(new[] { port, "115200", "Pult", "150", localtext.HF_Message26 }, GeraetImBaum(hf, port));
+                Assert.Equal(new[] { port, "115200", "Pult", "150", localtext.HF_Message26 }, Infobox(hf, baum => baum.Nodes[0].Nodes[port]));
 
                 f = new frmDatenauswahlCOM(hf, st, dev);
                 Aufrufen(f, "frmDatenauswahl_Load", null, EventArgs.Empty);
                 Feld<TextBox>(f, "tb_RefreshRate").Text = "80";
                 Feld<RadioButton>(f, "rb_PUSH").Checked = true;
                 Assert.Null(Meldung(() => OK(f)));
-                Assert.Equal(new[] { port, "115200", "Pult", "80", localtext.HF_Message25 }, GeraetImBaum(hf, port));
+                Assert.Equal(new[] { port, "115200", "Pult", "80", localtext.HF_Message25 }, Infobox(hf, baum => baum.Nodes[0].Nodes[port]));
 
                 st.ZuordnungHinzufügen(dev, st.MethodeSuchen("kias"), 0);
                 hf.FensterConfigAktualisieren();
-                TreeNode knoten = Feld<TreeView>(hf, "TV_DataConfig").Nodes[0].Nodes[1];
+                TreeNode knoten = Feld<TreeView>(hf, "TV_DataConfig").Nodes[0].Nodes[port];
                 typeof(Hauptformular).GetField("mouseTreeNode", Privat).SetValue(hf, knoten);
                 knoten.TreeView.SelectedNode = knoten;
                 Assert.Null(Meldung(() => Aufrufen(hf, "Men_COM_löschen_click", null, EventArgs.Empty)));
