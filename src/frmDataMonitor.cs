@@ -13,11 +13,11 @@ namespace BMSAIT
     {
         /// <summary>
         /// Each handler in this file edits _lastFlightData in place and then calls Writeback. While
-        /// _lastFlightData is null, nothing is changed or written.
+        /// _lastFlightData is null or sync is on, nothing is changed or written.
         /// </summary>
         private void cb_lb3_GearNoseDown_CheckedChanged(object sender, EventArgs e)
         {
-            if (_lastFlightData != null)
+            if (_lastFlightData != null && !rb_Sync_on.Checked)
             {
                 // OR sets only this one bit, and AND with the complement clears only this one bit,
                 // so the other lights in lightBits3 keep their state. For a mask of 0x4 and a word
@@ -41,7 +41,7 @@ namespace BMSAIT
         /// </summary>
         private void cb_lb3_GearLeftDown_CheckedChanged(object sender, EventArgs e)
         {
-            if (_lastFlightData != null)
+            if (_lastFlightData != null && !rb_Sync_on.Checked)
             {
                 if (cb_lb3_GearLeftDown.Checked)
                 {
@@ -59,7 +59,7 @@ namespace BMSAIT
         /// </summary>
         private void cb_lb3_GearRightDown_CheckedChanged(object sender, EventArgs e)
         {
-            if (_lastFlightData != null)
+            if (_lastFlightData != null && !rb_Sync_on.Checked)
             {
                 if (cb_lb3_GearRightDown.Checked)
                 {

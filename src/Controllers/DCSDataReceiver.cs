@@ -924,7 +924,7 @@ namespace BMSAIT.Controllers
                         UInt16 Altimeter = (UInt16)Math.Floor(
                             ReadMemoryGauge(0x4496) * 10000 / 0xffff +
                             ReadMemoryGauge(0x4498) *    1000 / 0xffff +
-                            ReadMemoryGauge(0x4494)     *     100 / (double) 0xffff
+                            ReadMemoryGauge(0x449a)     *     100 / (double) 0xffff
                             );
                         return Altimeter;
                 }
@@ -1422,7 +1422,7 @@ namespace BMSAIT.Controllers
                 switch (acft)
                 {
                     case DCSaircraft.F16C:
-                        return ReadMemoryBool(0x447c, 2, 0x20);
+                        return ReadMemoryBool(0x448a, 2, 0x40);
                 }
                 return false;
             }
@@ -1492,7 +1492,7 @@ namespace BMSAIT.Controllers
                 switch (acft)
                 {
                     case DCSaircraft.F16C:
-                        return ReadMemoryBool(0x448a, 2, 0x0100);
+                        return ReadMemoryBool(0x448a, 2, 0x1000);
                 }
                 return false;
             }
@@ -3143,9 +3143,9 @@ namespace BMSAIT.Controllers
             {
             }
             /// <summary>
-            /// Returns 0 when the frequency text does not parse into a UInt16.
+            /// Returns 0 when the frequency text does not parse into a number.
             /// </summary>
-            public UInt16 RADIO_COM1_FREQ()
+            public int RADIO_COM1_FREQ()
             {
                 switch (acft)
                 {
@@ -3156,7 +3156,7 @@ namespace BMSAIT.Controllers
                     case DCSaircraft.F16C:
                         // Remove(3, 1) deletes the character at index 3 before parsing, so a
                         // separator there does not stop TryParse.
-                        if (UInt16.TryParse(ReadMemoryString(0x45c8, 7).Remove(3, 1), out UInt16 fq))
+                        if (Int32.TryParse(ReadMemoryString(0x45c8, 7).Remove(3, 1), out int fq))
                             return fq;
                         else return 0;
                     case DCSaircraft.F18C:
@@ -3681,7 +3681,7 @@ namespace BMSAIT.Controllers
                 switch (acft)
                 {
                     case DCSaircraft.F16C:
-                        return (byte)ReadMemoryInt16(0x4efe, 2, 65535);
+                        return (byte)ReadMemoryInt16(0x44fe, 2, 65535);
                 }
                 return 0;
             }
@@ -3959,9 +3959,7 @@ namespace BMSAIT.Controllers
                 case "FW190D9":
                     acft = DCSaircraft.FW190D9;
                     break;
-                // This label starts with a space, and the input has already been trimmed of
-                // spaces.
-                case " Bf109k4":
+                case "Bf109k4":
                     acft = DCSaircraft.Bf109k4;
                     break;
                 case "F-16C_50":

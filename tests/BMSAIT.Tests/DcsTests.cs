@@ -27,8 +27,8 @@ namespace BMSAIT.Tests
             storage.AddRef(hf);
             storage.VariablenLaden("BMSAIT-Variablen.csv");
 
-            // F-16C: Breite (45 Grad, Feld 12), Fahrt, Höhe, Bugfahrwerkslicht, Treibstoff links (Zeiger voll) und alle 20 ECM-Segmente
-            string frames = "--port " + Program.dcsPort + " F-16C_50 0x41e=1581 0x42e=300 0x434=1200 0x447a=16384 17642=65535 0x4480=57344 0x448a=65535 0x447c=32 0x448c=1";
+            // F-16C: Breite (45 Grad, Feld 12), Fahrt, Höhe, Bugfahrwerkslicht, Treibstoff links (Zeiger voll), UHF-Frequenz und alle 20 ECM-Segmente
+            string frames = "--port " + Program.dcsPort + " F-16C_50 0x41e=1581 0x42e=300 0x434=1200 0x447a=16384 17642=65535 0x45c8=305.000 0x4480=57344 0x448a=65535 0x448c=1";
             using (var dcs = new StandIn(Path.Combine(StandIn.Wurzel, "stubs/DCS/bin/Debug/net48/DCS"), frames))
             using (var platine = StandIn.Platine(out string port))
             {
@@ -51,6 +51,7 @@ namespace BMSAIT.Tests
                 Assert.Equal(1200, daten.aauz);
                 Assert.Equal(45012, daten.latitude);
                 Assert.Equal(10, daten.internalFuel);
+                Assert.Equal(305000, daten.BupUhfFreq);
                 Assert.Equal(0x10000u, daten.lightBits3 & 0x10000u);
                 Assert.Equal(new uint[] { 0xFA, 0xFA, 0xFA, 0xFA, 0xFA }, daten.ecmBits);
             }
