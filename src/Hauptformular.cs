@@ -89,10 +89,13 @@ namespace BMSAIT {
         public void KillMe() {
             //Falls der Arduino noch verbunden ist, muss der Port freigegeben werden.
             try {
-                cmc.VerarbeitungBeenden();
                 if (cmc != null) {
-                    cmc.Dispose();
-                    cmc = null;
+                    try {
+                        cmc.VerarbeitungBeenden();
+                    } finally {
+                        cmc.Dispose();
+                        cmc = null;
+                    }
                 }
             } catch {
             }
@@ -163,12 +166,13 @@ namespace BMSAIT {
             catch
             {
                 error = true;
+                btn_Datenmonitor.Enabled = false;
             }
 
             // The monitor is shown once and then hidden, so its window handle exists before other
             // threads write to it. The monitor button only has to make it visible again.
-            _datenmonitor.Show();
-            _datenmonitor.Visible = false;
+            _datenmonitor?.Show();
+            if (_datenmonitor != null) _datenmonitor.Visible = false;
 
             //Geladene Konfig auf vorhandene vJoy-Geräte prüfen.
             if (cmc == null) {
@@ -476,7 +480,7 @@ namespace BMSAIT {
 
         private void Men_COM_löschen_click(object sender, System.EventArgs e) {
             // The level check uses the selected node, but the action uses the hovered node.
-            // MouseDown copies the hovered node into the selection, so both are normally the same.
+            // MouseDown sets both to the clicked node, so both are normally the same.
             if (TV_DataConfig.SelectedNode == null || TV_DataConfig.SelectedNode.Level != 1) {
                 MessageBox.Show(localtext.HF_Message16);
             } else {
@@ -505,6 +509,8 @@ namespace BMSAIT {
                 // Builds a controller just to send one system command to the chosen device's port.
                 // The third argument is passed through unchanged.
                 cmc.SendSysCmd(_storage.DevicePort((ushort)mouseTreeNode.Tag), Convert.ToByte(180), 500);
+                cmc.Dispose();
+                cmc = null;
             }
         }
 
@@ -536,6 +542,8 @@ namespace BMSAIT {
             } else {
                 cmc = new CommsController(this, _storage, _datenmonitor);
                 cmc.SendSysCmd(_storage.DevicePort((ushort)mouseTreeNode.Tag), Convert.ToByte(160), 500);
+                cmc.Dispose();
+                cmc = null;
             }
         }
 
@@ -998,10 +1006,11 @@ namespace BMSAIT {
         }
 
         private void TV_DataConfig_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
-            // Selecting the hovered node on mouse down makes a right-click select the node before
-            // its context menu opens.
-            // Mono: vor dem ersten Hover ist mouseTreeNode null, und SelectedNode = null ließe Mono beim Loslassen AfterSelect ohne Knoten melden (.NET wählt den angeklickten Knoten)
-            if (mouseTreeNode != null) TV_DataConfig.SelectedNode = mouseTreeNode;   //TreeView-Objekt bekommt den "im MouseHover-Event" ermittelten Node zugewiesen, damit das ContextMenu die korrekten Einträge ermitteln kann.
+            // Selecting the clicked node on mouse down makes a right-click select the node before
+            // its context menu opens, also when the hover event has not come yet. A click beside
+            // the nodes keeps the selection.
+            TreeNode angeklickt = TV_DataConfig.GetNodeAt(e.X, e.Y);
+            if (angeklickt != null) TV_DataConfig.SelectedNode = mouseTreeNode = angeklickt;   //TreeView-Objekt bekommt den angeklickten Node zugewiesen, damit das ContextMenu die korrekten Einträge ermitteln kann.
         }
 
         private void btn_Datenmonitor_Click_1(object sender, EventArgs e) {
@@ -1174,6 +1183,8 @@ namespace BMSAIT {
                         COMMenu.Dispose();
                     if (VARMenu != null)
                         VARMenu.Dispose();
+                    if (KdoMenu != null)
+                        KdoMenu.Dispose();
                 }
                 catch { 
                 }

@@ -55,10 +55,11 @@ namespace BMSAIT.UI
             // the controls.
             if (_deviceID != 999)
             {
-                // FindString selects the first item that starts with the stored text. If nothing
-                // matches it returns -1, which leaves the box with no selection.
+                // FindString selects the first item that starts with the stored text, the port
+                // needs the exact name. If nothing matches it returns -1, which leaves the box with
+                // no selection.
                 KF_BaudRate.SelectedIndex = KF_BaudRate.FindString(_storage.DeviceBaudLesen(_deviceID).ToString(CultureInfo.CurrentCulture));
-                KF_COMPort.SelectedIndex = KF_COMPort.FindString(_storage.DeviceNameLesen(_deviceID));
+                KF_COMPort.SelectedIndex = KF_COMPort.FindStringExact(_storage.DeviceNameLesen(_deviceID));
                 tb_bezeichnung.Text = _storage.DeviceBezeichnungLesen(_deviceID);
                 tb_RefreshRate.Text = _storage.DeviceRefreshRateLesen(_deviceID).ToString();
                 // The stored mode 1 checks PUSH and 2 checks PULL. Any other value leaves both
@@ -280,7 +281,7 @@ namespace BMSAIT.UI
             {
                 // The found port is selected only if it is listed in the box. The list was filled
                 // when the dialog loaded, so a port added since then is not selected.
-                int POS = KF_COMPort.FindString(TargetPort.PortName);
+                int POS = KF_COMPort.FindStringExact(TargetPort.PortName);
                 KF_COMPort.SelectedIndex = POS;
 
                 MessageBox.Show(string.Format(CultureInfo.CurrentCulture, localtext.DatenCOM_Message04, TargetPort.PortName));

@@ -233,7 +233,7 @@ namespace BMSAIT.UI
                 if (fehler == 0)
                 {
                     //prüfen, ob Adresse benutzt ist; bei Bearbeitung vom eigenem Eintrag abweichend
-                    if (_storage.PositionBenutzt(device, position) && _positionAlt != position)
+                    if (_storage.PositionBenutzt(device, position) && (_positionAlt != position || _methodeAlt == 999))
                     {
                         MessageBox.Show(localtext.DatenVAR_Message06);
                     }

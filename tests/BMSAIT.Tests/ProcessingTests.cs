@@ -11,6 +11,7 @@ namespace BMSAIT.Tests
 {
     public class ProcessingTests : IDisposable
     {
+        private const BindingFlags Privat = BindingFlags.Instance | BindingFlags.NonPublic;
         private readonly string _bereich = Path.Combine(Path.GetTempPath(), "bmsait-processing-" + Guid.NewGuid() + ".xml");
         private readonly StoreConfig _storage = new StoreConfig();
         private readonly Hauptformular _hf;
@@ -98,11 +99,18 @@ namespace BMSAIT.Tests
             using (var platine = StandIn.Platine(out string port))
             {
                 ushort dev = Geraet(port, 1);
-                new CommsController(_hf, _storage, null).SendSysCmd(_storage.DevicePort(dev), 160, 500);
+                // "Kalibrieren" im Menü des Geräts im Baum
+                _hf.FensterConfigAktualisieren();
+                TreeNode knoten = ((TreeView)_hf.Controls.Find("TV_DataConfig", true)[0]).Nodes[0].Nodes[port];
+                knoten.TreeView.SelectedNode = knoten;
+                typeof(Hauptformular).GetField("mouseTreeNode", Privat).SetValue(_hf, knoten);
+                typeof(Hauptformular).GetMethod("Men_COM_Kalibrieren_click", Privat).Invoke(_hf, new object[] { null, EventArgs.Empty });
 
                 Assert.True(platine.Warten(z => z.StartsWith("Befehl 160")));
                 Assert.Contains(localtext.CMC_Message05 + " " + port + ": Kalibrierung", _hf.TB_Console.Text);
                 Assert.False(_storage.DevicePort(dev).IsOpen);
+                // der Controller für den einen Befehl wird danach freigegeben
+                Assert.Null(typeof(Hauptformular).GetField("cmc", Privat).GetValue(_hf));
             }
             using (StandIn.Platine(out string port, "--silent"))
             {

@@ -62,21 +62,27 @@ namespace BMSAIT.Tests
         public void SchnellerKlickImBaumZeigtDenKnoten()
         {
             var storage = new StoreConfig();
-            storage.DeviceHinzufügen("/dev/ttyUSB7", 57600, 999, "Pult");
+            ushort pult = storage.DeviceHinzufügen("/dev/ttyUSB7", 57600, 999, "Pult");
+            storage.DeviceHinzufügen("/dev/ttyUSB8", 57600, 999, "Panel");
             var hf = new Hauptformular(new NotifyIcon(), storage, false);
             hf.FensterConfigAktualisieren();
             var baum = (TreeView)hf.Controls.Find("TV_DataConfig", true)[0];
             Assert.NotEqual(System.IntPtr.Zero, baum.Handle);
             baum.SelectedNode = baum.Nodes[0];
-            TreeNode geraet = baum.Nodes[0].Nodes[1];
+            TreeNode geraet = baum.Nodes[0].Nodes[2];
 
-            // ein Klick ohne vorheriges Hover, während die Wurzel ausgewählt ist: die TreeView erhält Drücken und Loslassen über dem Knoten
+            // ein Klick, bevor das Hover über diesem Knoten kam (zuletzt lag die Maus auf dem anderen Gerät), während die Wurzel
+            // ausgewählt ist: die TreeView erhält Drücken und Loslassen über dem Knoten
+            typeof(Hauptformular).GetField("mouseTreeNode", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(hf, baum.Nodes[0].Nodes[1]);
             var maus = new MouseEventArgs(MouseButtons.Left, 1, geraet.Bounds.X + 2, geraet.Bounds.Y + 2, 0);
             foreach (string ereignis in new[] { "OnMouseDown", "OnMouseUp" })
                 typeof(Control).GetMethod(ereignis, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(baum, new object[] { maus });
 
             Assert.Same(geraet, baum.SelectedNode);
-            Assert.Equal("/dev/ttyUSB7", hf.Controls.Find("tb_info1", true)[0].Text);
+            Assert.Equal("/dev/ttyUSB8", hf.Controls.Find("tb_info1", true)[0].Text);
+            // "Gerät löschen" im Menü löscht das angeklickte Gerät
+            Aufrufen(hf, "Men_COM_löschen_click");
+            Assert.Equal(new[] { pult }, storage.DeviceAlleAuflisten());
         }
 
         [Fact]
