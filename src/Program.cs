@@ -172,6 +172,7 @@ namespace BMSAIT
                 {
                     bool error = false;
                     StreamReader sr = new System.IO.StreamReader("BMSAIT.cfg");
+                    using (sr)
                     while ((zeile = sr.ReadLine()) != null)
                     {
                         string[] sp = zeile.Split(new char[] { ';' }); //Zeile splitten
@@ -243,8 +244,6 @@ namespace BMSAIT
                             language = sp[1];
                         }
                     }
-                    // An exception thrown before this line leaves the reader open until it is
-                    // collected.
                     sr.Close();
                     return error;
                 }

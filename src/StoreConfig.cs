@@ -277,8 +277,9 @@ namespace BMSAIT
                 {
                     //COM-Port ändern
                     comports.Find(x => x.ID == dev).Port = port;
-                    //COM-Handle erzeugen (geändert)
-                    comports.Find(x => x.ID == dev).SP = new System.IO.Ports.SerialPort(port, baud);
+                    //COM-Handle erzeugen (geändert); ohne neue Baudrate gilt die bisherige
+                    comports.Find(x => x.ID == dev).SP.Dispose();
+                    comports.Find(x => x.ID == dev).SP = new System.IO.Ports.SerialPort(port, baud != 0 ? baud : comports.Find(x => x.ID == dev).Baud);
                 }
 
                 if (baud != 0)
@@ -409,6 +410,7 @@ namespace BMSAIT
             // löscht das Device und auch alle Zuordnungen dazu
             COMPort c = comports.Find(x => x.ID == device);
             comports.Remove(c);
+            c?.SP.Dispose();
             // Removing the device also removes its mappings, so none are left pointing at a
             // missing device; commands of that device are kept.
             eintraege.RemoveAll(item => item.Device == device);
@@ -630,9 +632,8 @@ namespace BMSAIT
 
             if (e==null)
             {
-                // The result of adding is ignored and true is returned anyway, even when the add
-                // was rejected.
-                ZuordnungHinzufügen(device, meth, position, ZK, TD, pause);
+                // The result of adding is returned, so a rejected add gives false.
+                return ZuordnungHinzufügen(device, meth, position, ZK, TD, pause);
             }
             else
             { 
@@ -1125,8 +1126,8 @@ namespace BMSAIT
                     // STRG, ALT and SHIFT markers.
                     bool wert1 = ushort.TryParse(sdin[locator+1], out id);
 
-                    ushort wert2 = 0;
-                    bool wert3 = ushort.TryParse(sdin[locator+2], out wert2);
+                    uint wert2 = 0;
+                    bool wert3 = uint.TryParse(sdin[locator+2], out wert2);
 
                     // These three reads have no length check, so a command line shorter than
                     // locator+7 fields throws IndexOutOfRangeException, and nothing in this method
@@ -1165,9 +1166,7 @@ namespace BMSAIT
                 }
             }
             sr.Close();
-            // The return is false even after a complete load, so callers cannot use it to tell
-            // success from failure.
-            return false;
+            return true;
         }
     }
 }

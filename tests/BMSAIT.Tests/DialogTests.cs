@@ -318,8 +318,11 @@ namespace BMSAIT.Tests
                 Aufrufen(f, "frmDatenauswahl_Load", null, EventArgs.Empty);
                 Feld<TextBox>(f, "tb_RefreshRate").Text = "80";
                 Feld<RadioButton>(f, "rb_PUSH").Checked = true;
+                // Baudrate 0 lässt die bisherige stehen, auch am Port
+                Feld<ComboBox>(f, "KF_BaudRate").Text = "0";
                 Assert.Null(Meldung(() => OK(f)));
                 Assert.Equal(new[] { port, "115200", "Pult", "80", localtext.HF_Message25 }, Infobox(hf, baum => baum.Nodes[0].Nodes[port]));
+                Assert.Equal(115200, st.DevicePort(dev).BaudRate);
 
                 st.ZuordnungHinzufügen(dev, st.MethodeSuchen("kias"), 0);
                 hf.FensterConfigAktualisieren();
