@@ -171,8 +171,10 @@ namespace BMSAIT {
 
             // The monitor is shown once and then hidden, so its window handle exists before other
             // threads write to it. The monitor button only has to make it visible again.
-            _datenmonitor?.Show();
-            if (_datenmonitor != null) _datenmonitor.Visible = false;
+            if (_datenmonitor != null) {
+                _datenmonitor.Show();
+                _datenmonitor.Visible = false;
+            }
 
             //Geladene Konfig auf vorhandene vJoy-Geräte prüfen.
             if (cmc == null) {
