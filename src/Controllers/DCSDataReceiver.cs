@@ -153,8 +153,8 @@ namespace BMSAIT.Controllers
             {
                 byte[] address = { receivedBytes[i], receivedBytes[i + 1] };
                 ushort add = BitConverter.ToUInt16(address, 0);
-                byte[] counter = { receivedBytes[i + 2], receivedBytes[i + 3] };
-                ushort cnt = BitConverter.ToUInt16(counter, 0);
+                byte[] countBytes = { receivedBytes[i + 2], receivedBytes[i + 3] };
+                ushort cnt = BitConverter.ToUInt16(countBytes, 0);
 
                 // WriteToMemory clips the copy at the end of the packet and at the end of the
                 // mirror. A count that claims more bytes than were sent only writes what is
@@ -180,7 +180,7 @@ namespace BMSAIT.Controllers
             IPEndPoint DCSEP = new IPEndPoint(IPAddress.Any, _receiverPort);
 
             UDPreceiver = new UdpClient(DCSEP);
-            while (run == true)
+            while (run)
             {
                 // Receive is called only when a datagram is waiting. Because of that it never
                 // blocks, and the loop keeps checking run.
@@ -318,10 +318,10 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[0] &= (0xFFFFFFFF - 0x20);
                 NoneF = false;
             }
-            if (NoneF == true) { FDR.ecmBits[0] |= 0x0080; FDR.ecmBits[0] |= 0x02; }
+            if (NoneF) { FDR.ecmBits[0] |= 0x0080; FDR.ecmBits[0] |= 0x02; }
             else { FDR.ecmBits[0] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[0] &= (0xFFFFFFFF - 0x02); }
 
-            if (NoneA == true)
+            if (NoneA)
             {
                 FDR.ecmBits[0] |= 0x04;
                 FDR.ecmBits[0] |= 0x01;
@@ -375,10 +375,10 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[1] &= (0xFFFFFFFF - 0x20);
                 NoneF = false;
             }
-            if (NoneF == true) { FDR.ecmBits[1] |= 0x0080; FDR.ecmBits[1] |= 0x02; }
+            if (NoneF) { FDR.ecmBits[1] |= 0x0080; FDR.ecmBits[1] |= 0x02; }
             else { FDR.ecmBits[1] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[1] &= (0xFFFFFFFF - 0x02); }
 
-            if (NoneA == true)
+            if (NoneA)
             {
                 FDR.ecmBits[1] |= 0x04;
                 FDR.ecmBits[1] |= 0x01;
@@ -430,10 +430,10 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[2] &= (0xFFFFFFFF - 0x20);
                 NoneF = false;
             }
-            if (NoneF == true) { FDR.ecmBits[2] |= 0x0080; FDR.ecmBits[2] |= 0x02; }
+            if (NoneF) { FDR.ecmBits[2] |= 0x0080; FDR.ecmBits[2] |= 0x02; }
             else { FDR.ecmBits[2] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[2] &= (0xFFFFFFFF - 0x02); }
 
-            if (NoneA == true)
+            if (NoneA)
             {
                 FDR.ecmBits[2] |= 0x04;
                 FDR.ecmBits[2] |= 0x01;
@@ -468,10 +468,10 @@ namespace BMSAIT.Controllers
             }
             else
             { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x20); NoneF = false; }
-            if (NoneF == true) { FDR.ecmBits[3] |= 0x0080; FDR.ecmBits[3] |= 0x02; }
+            if (NoneF) { FDR.ecmBits[3] |= 0x0080; FDR.ecmBits[3] |= 0x02; }
             else { FDR.ecmBits[3] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[3] &= (0xFFFFFFFF - 0x02); }
 
-            if (NoneA == true)
+            if (NoneA)
             {
                 FDR.ecmBits[3] |= 0x04;
                 FDR.ecmBits[3] |= 0x01;
@@ -523,10 +523,10 @@ namespace BMSAIT.Controllers
                 FDR.ecmBits[4] &= (0xFFFFFFFF - 0x20);
                 NoneF = false;
             }
-            if (NoneF == true) { FDR.ecmBits[4] |= 0x0080; FDR.ecmBits[4] |= 0x02; }
+            if (NoneF) { FDR.ecmBits[4] |= 0x0080; FDR.ecmBits[4] |= 0x02; }
             else { FDR.ecmBits[4] &= (0xFFFFFFFF - 0x0080); FDR.ecmBits[4] &= (0xFFFFFFFF - 0x02); }
 
-            if (NoneA == true)
+            if (NoneA)
             {
                 FDR.ecmBits[4] |= 0x04;
                 FDR.ecmBits[4] |= 0x01;
@@ -554,47 +554,47 @@ namespace BMSAIT.Controllers
             // gearPos starts at 0 and becomes 1 if the unsafe light or any wheel light is on.
             FDR.gearPos = 0;
 
-            if (gearFlapsSpeedbrake.GearUnsafe() == true)
+            if (gearFlapsSpeedbrake.GearUnsafe())
             {
                 // This writes through _fdr._lastFlightData, the same object FDR was read from,
                 // rather than through the local.
-                _fdr._lastFlightData.lightBits2 |= 0x40000000;
+                _fdr._lastFlightData.lightBits2 |= (uint)F4SharedMem.Headers.LightBits2.GEARHANDLE;
                 FDR.gearPos = 1;
             }
             else
-                _fdr._lastFlightData.lightBits2 &= (0xFFFFFFFF - 0x40000000);
+                _fdr._lastFlightData.lightBits2 &= ~(uint)F4SharedMem.Headers.LightBits2.GEARHANDLE;
 
             if (gearFlapsSpeedbrake.NoseGearLight())
             {
-                _fdr._lastFlightData.lightBits3 |= 0x10000;
+                _fdr._lastFlightData.lightBits3 |= (uint)F4SharedMem.Headers.LightBits3.NoseGearDown;
                 _fdr._lastFlightData.NoseGearPos = 1;
                 FDR.gearPos = 1;
             }
             else
             {
-                _fdr._lastFlightData.lightBits3 &= (0xFFFFFFFF - 0x10000);
+                _fdr._lastFlightData.lightBits3 &= ~(uint)F4SharedMem.Headers.LightBits3.NoseGearDown;
                 _fdr._lastFlightData.NoseGearPos = 0;
             }
             if (gearFlapsSpeedbrake.LeftGearLight())
             {
-                FDR.lightBits3 |= 0x20000;
+                FDR.lightBits3 |= (uint)F4SharedMem.Headers.LightBits3.LeftGearDown;
                 FDR.LeftGearPos = 1;
                 FDR.gearPos = 1;
             }
             else
             {
-                FDR.lightBits3 &= (0xFFFFFFFF - 0x20000);
+                FDR.lightBits3 &= ~(uint)F4SharedMem.Headers.LightBits3.LeftGearDown;
                 FDR.LeftGearPos = 0;
             }
             if (gearFlapsSpeedbrake.RightGearLight())
             {
-                FDR.lightBits3 |= 0x40000;
+                FDR.lightBits3 |= (uint)F4SharedMem.Headers.LightBits3.RightGearDown;
                 FDR.RightGearPos = 1;
                 FDR.gearPos = 1;
             }
             else
             {
-                FDR.lightBits3 &= (0xFFFFFFFF - 0x40000);
+                FDR.lightBits3 &= ~(uint)F4SharedMem.Headers.LightBits3.RightGearDown;
                 FDR.RightGearPos = 0;
             }
 
@@ -921,12 +921,11 @@ namespace BMSAIT.Controllers
                         // 10000, 1000 and 100 ft. For example, raws of 6553, 32768 and 0 give 999
                         // + 500 + 0 = 1499. The first two terms use integer division; only the
                         // last is done in double.
-                        UInt16 Altimeter = (UInt16)Math.Floor(
+                        return (UInt16)Math.Floor(
                             ReadMemoryGauge(0x4496) * 10000 / 0xffff +
                             ReadMemoryGauge(0x4498) *    1000 / 0xffff +
                             ReadMemoryGauge(0x449a)     *     100 / (double) 0xffff
                             );
-                        return Altimeter;
                 }
                 return 0;
             }
@@ -949,8 +948,7 @@ namespace BMSAIT.Controllers
                     case DCSaircraft.F18C:
                         // Three words are joined as decimal text, so 29, 9 and 2 give "2992". A
                         // word with leading zeros loses them.
-                        strPS = ReadMemoryInt16(0x74EA, 2, 0xffff).ToString() + ReadMemoryInt16(0x74EC, 2, 0xffff).ToString() + ReadMemoryInt16(0x74EE, 2, 0xffff).ToString();
-                        return strPS;
+                        return ReadMemoryInt16(0x74EA, 2, 0xffff).ToString() + ReadMemoryInt16(0x74EC, 2, 0xffff).ToString() + ReadMemoryInt16(0x74EE, 2, 0xffff).ToString();
                     case DCSaircraft.F16C:
                         // Each drum reads 0 to 65535. Dividing by 6553.0 and flooring gives digits
                         // 0 to 9, and 65535 gives 10. For example, 19660 gives 3.
@@ -1241,9 +1239,9 @@ namespace BMSAIT.Controllers
                             return 0;
                         }
                         else
-                            if (byte.TryParse(ChaffStr[0].ToString(), out byte cst))
+                            if (byte.TryParse(ChaffStr[0].ToString(), out byte leadDigit))
                         {
-                            if (cst > 0) return 99;
+                            if (leadDigit > 0) return 99;
                             else
                                 return 0;
                         }
@@ -1268,9 +1266,9 @@ namespace BMSAIT.Controllers
                             return 0;
                         }
                         else
-                            if (byte.TryParse(FlareStr[0].ToString(), out byte cst))
+                            if (byte.TryParse(FlareStr[0].ToString(), out byte leadDigit))
                         {
-                            if (cst > 0) return 99;
+                            if (leadDigit > 0) return 99;
                             else
                                 return 0;
                         }
@@ -2239,13 +2237,13 @@ namespace BMSAIT.Controllers
                     case DCSaircraft.F14B:
                         return ReadMemoryGauge(0x1312);
                     case DCSaircraft.F16C:
-                        int ones = (int)Math.Floor(ReadMemoryGauge(0x44e4) / 6553.0);
-                        int hundreds = (int)Math.Floor(ReadMemoryGauge(0x44e4 + 0x2) / 6553.0);
-                        int thousands = (int)Math.Floor(ReadMemoryGauge(0x44e4 + 0x4) / 6553.0);
+                        int tenThousands = (int)Math.Floor(ReadMemoryGauge(0x44e4) / 6553.0);
+                        int thousands = (int)Math.Floor(ReadMemoryGauge(0x44e4 + 0x2) / 6553.0);
+                        int hundreds = (int)Math.Floor(ReadMemoryGauge(0x44e4 + 0x4) / 6553.0);
                         // F16C fuel flow is three drums, each floored to 0 to 10 like the other
                         // digit readers. They are weighted 10000, 1000 and 100, so drums 1, 2 and
                         // 5 give 12500.
-                        return ones * 10000 + hundreds * 1000 + thousands * 100;
+                        return tenThousands * 10000 + thousands * 1000 + hundreds * 100;
                     case DCSaircraft.F18C:
                         // The three-character display is scaled by 100, so "125" gives 12500.
                         return ConvertStringToInt(ReadMemoryString(0x7482, 3)) * 100;
@@ -3036,13 +3034,9 @@ namespace BMSAIT.Controllers
                 switch (acft)
                 {
                     case DCSaircraft.F16C:
-                        if (CAUTION_Unused1())
-                            return true;
-                        else return false;
+                        return CAUTION_Unused1();
                     case DCSaircraft.F18C:
-                        if (INDEXER_Station_LO() && INDEXER_Station_LI() && INDEXER_Station_CTR())
-                            return true;
-                        else return false;
+                        return INDEXER_Station_LO() && INDEXER_Station_LI() && INDEXER_Station_CTR();
                 }
                 return false;
             }
@@ -3376,21 +3370,21 @@ namespace BMSAIT.Controllers
                 switch (acft)
                 {
                     case DCSaircraft.A10C:
-                        int ones = ReadMemoryInt16(0x10ce, 2, 0xffff);
-                        int hundreds = ReadMemoryInt16(0x10d0, 2, 0xffff);
-                        int thousands = ReadMemoryInt16(0x10d2, 2, 0xffff);
+                        int tenThousands = ReadMemoryInt16(0x10ce, 2, 0xffff);
+                        int thousands = ReadMemoryInt16(0x10d0, 2, 0xffff);
+                        int hundreds = ReadMemoryInt16(0x10d2, 2, 0xffff);
                         // The three fuel counter words are combined as digits: 1, 2 and 3 give
                         // 12300. The same weighting is used for F16C.
-                        return ones * 10000 + hundreds * 1000 + thousands * 100;
+                        return tenThousands * 10000 + thousands * 1000 + hundreds * 100;
                     case DCSaircraft.F5E:
                         return ReadMemoryInt16(0x7610, 2, 0xffff) + ReadMemoryInt16(0x7612, 2, 0xffff);
                     case DCSaircraft.F14B:
                         return ReadMemoryInt16(0x138a, 2, 0xffff);
                     case DCSaircraft.F16C:
-                        ones = ReadMemoryInt16(0x44ee, 2, 0xffff);
-                        hundreds = ReadMemoryInt16(0x44f0, 2, 0xffff);
-                        thousands = ReadMemoryInt16(0x44f2, 2, 0xffff);
-                        return ones * 10000 + hundreds * 1000 + thousands * 100;
+                        tenThousands = ReadMemoryInt16(0x44ee, 2, 0xffff);
+                        thousands = ReadMemoryInt16(0x44f0, 2, 0xffff);
+                        hundreds = ReadMemoryInt16(0x44f2, 2, 0xffff);
+                        return tenThousands * 10000 + thousands * 1000 + hundreds * 100;
                     case DCSaircraft.F18C:
                         // F18C total is the right-hand display reading.
                         return Fuel_Qty_Right();
@@ -3844,8 +3838,7 @@ namespace BMSAIT.Controllers
         {
             byte[] bytes = new byte[] { DCSflightdata[adresse], DCSflightdata[adresse + 1] };
             UInt16 word = BitConverter.ToUInt16(bytes, 0);
-            if ((word & mask) != 0) return true;
-            return false;
+            return (word & mask) != 0;
         }
         /// <summary>
         /// Returns the little-endian word ANDed with the mask and shifted down to bit 0. For example,
@@ -3865,9 +3858,9 @@ namespace BMSAIT.Controllers
         /// </summary>
         private static UInt16 ReadMemoryGauge(ushort adresse)
         {
-            int hight = 0x100 * DCSflightdata[adresse + 1];
+            int high = 0x100 * DCSflightdata[adresse + 1];
             int low = DCSflightdata[adresse];
-            return (UInt16)(hight + low);
+            return (UInt16)(high + low);
         }
         /// <summary>
         /// Reads laenge raw bytes as ASCII. Padding bytes, including NUL, stay in the string, so
@@ -3880,15 +3873,15 @@ namespace BMSAIT.Controllers
             {
                 bytes[i] = DCSflightdata[adresse + i];
             }
-            ASCIIEncoding asccii = new ASCIIEncoding();
-            return asccii.GetString(bytes);
+            ASCIIEncoding ascii = new ASCIIEncoding();
+            return ascii.GetString(bytes);
         }
         /// <summary>
         /// Returns one raw mirror byte. This is the only public way to read the mirror.
         /// </summary>
-        public byte ReadMemory(ushort adress)
+        public byte ReadMemory(ushort address)
         {
-            return DCSflightdata[adress];
+            return DCSflightdata[address];
         }
 
         /// <summary>
@@ -3897,9 +3890,9 @@ namespace BMSAIT.Controllers
         /// </summary>
         private static int ConvertStringToInt(string str)
         {
-            if (Int32.TryParse(str, out int result1))
+            if (Int32.TryParse(str, out int result))
             {
-                return result1;
+                return result;
             }
             return 0;
         }

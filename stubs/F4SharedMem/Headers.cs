@@ -1,6 +1,5 @@
 // Stand-in for the F4SharedMem.Headers enums of the F4SharedMem library: the bits of the
-// light, HSI, power, blink and misc words of FlightData. One bit each; the gear lights keep
-// the values that DCSDataReceiver sets by number.
+// light, HSI, power, blink and misc words of FlightData. One bit each.
 namespace F4SharedMem.Headers
 {
     public enum LightBits : uint
