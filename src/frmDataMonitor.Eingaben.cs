@@ -1,5 +1,5 @@
 using BMSAIT.Basics;
-using BMSAIT.UI;
+using F4SharedMem.Headers;
 using System;
 using System.Windows.Forms;
 
@@ -66,7 +66,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Enter commits the fifth PFL line into PFLLines[4]. No handler here writes PFLLines[0].
+        /// Enter commits the fifth PFL line into PFLLines[4].
         /// </summary>
         private void tb_fd1_PFL5_KeyDown(object sender, KeyEventArgs e)
         {
@@ -267,9 +267,8 @@ namespace BMSAIT
 
         /// <summary>
         /// Maps the battery bus check box to bit 0 (0x01) of powerBits. CheckedChanged fires
-        /// whenever Checked changes, including when code sets it. So while sync is off, a
-        /// programmatic change to this box also edits the bits and writes back, just as a click
-        /// does.
+        /// whenever Checked changes, including when code sets it; while DatenAnzeigen fills the
+        /// fields, Writeback does nothing.
         /// </summary>
         private void cb_pb_BusPowerBat_CheckedChanged(object sender, EventArgs e)
         {
@@ -282,15 +281,14 @@ namespace BMSAIT
                         // OR sets only this bit and leaves the other power bits as they were. For
                         // example, 0x3E becomes 0x3F. Setting a bit that is already set changes
                         // nothing, yet Writeback still runs.
-                        _lastFlightData.powerBits |= 0x00000001;
+                        _lastFlightData.powerBits |= (uint)PowerBits.BusPowerBattery;
                     }
                     else
                     {
-                        // The u suffix keeps the complement an unsigned mask with only bit 0
-                        // cleared: ~0x00000001u is 0xFFFFFFFE, so AND drops this one bit and keeps
-                        // bits 1 to 31. For example, 0x3F becomes 0x3E. Clearing a bit that is
-                        // already clear leaves powerBits unchanged, but Writeback still runs.
-                        _lastFlightData.powerBits &= ~0x00000001u;
+                        // AND with the complement drops this one bit and keeps bits 1 to 31. For
+                        // example, 0x3F becomes 0x3E. Clearing a bit that is already clear leaves
+                        // powerBits unchanged, but Writeback still runs.
+                        _lastFlightData.powerBits &= ~(uint)PowerBits.BusPowerBattery;
                     }
                     Writeback();
                 }
@@ -309,11 +307,11 @@ namespace BMSAIT
                 {
                     if (cb_pb_BusPowerEmrgcy.Checked)
                     {
-                        _lastFlightData.powerBits |= 0x00000002;
+                        _lastFlightData.powerBits |= (uint)PowerBits.BusPowerEmergency;
                     }
                     else
                     {
-                        _lastFlightData.powerBits &= ~0x00000002u;
+                        _lastFlightData.powerBits &= ~(uint)PowerBits.BusPowerEmergency;
                     }
                     Writeback();
                 }
@@ -332,11 +330,11 @@ namespace BMSAIT
                 {
                     if (cb_pb_BusPowerEss.Checked)
                     {
-                        _lastFlightData.powerBits |= 0x00000004;
+                        _lastFlightData.powerBits |= (uint)PowerBits.BusPowerEssential;
                     }
                     else
                     {
-                        _lastFlightData.powerBits &= ~0x00000004u;
+                        _lastFlightData.powerBits &= ~(uint)PowerBits.BusPowerEssential;
                     }
                     Writeback();
                 }
@@ -355,11 +353,11 @@ namespace BMSAIT
                 {
                     if (cb_pb_BusPowerNonEss.Checked)
                     {
-                        _lastFlightData.powerBits |= 0x00000008;
+                        _lastFlightData.powerBits |= (uint)PowerBits.BusPowerNonEssential;
                     }
                     else
                     {
-                        _lastFlightData.powerBits &= ~0x00000008u;
+                        _lastFlightData.powerBits &= ~(uint)PowerBits.BusPowerNonEssential;
                     }
                     Writeback();
                 }
@@ -825,7 +823,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Edits the backup UHF preset. Unlike the other number fields, it is parsed as an int.
+        /// Edits the backup UHF preset BupUhfPreset, parsed as an int.
         /// </summary>
         private void tb_fd1_BUPRadioCh_MouseDown(object sender, MouseEventArgs e)
         {

@@ -527,7 +527,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// AVTR is held in hsiBits, so this is the only box in this file that edits that word.
+        /// AVTR bit in hsiBits.
         /// </summary>
         private void cb_HSI_AVTR_CheckedChanged(object sender, EventArgs e)
         {
@@ -2292,8 +2292,7 @@ namespace BMSAIT
         }
 
         /// <summary>
-        /// Gear handle light (GEARHANDLE) in lightBits2, the bit DCSDataReceiver sets by number
-        /// (0x40000000).
+        /// Gear handle light (GEARHANDLE) in lightBits2, the bit DCSDataReceiver sets for DCS.
         /// </summary>
         private void cb_lb2_GearHandle_CheckedChanged(object sender, EventArgs e)
         {
