@@ -224,9 +224,9 @@ namespace BMSAIT
                 // Takes the lowest unused ID starting at 0, so the gaps left by deleted devices
                 // are filled again; for example, with IDs 0, 1 and 3 it picks 2.
                 idOptional = 0;
-                bool z = false;
+                bool idFrei = false;
 
-                while (!z)
+                while (!idFrei)
                 {
                     if (comports.Exists(x => x.ID == idOptional))
                     {
@@ -234,7 +234,7 @@ namespace BMSAIT
                     }
                     else
                     {
-                        z = true;
+                        idFrei = true;
                     }
                 }
             }
@@ -389,8 +389,7 @@ namespace BMSAIT
         {
             // These readers have no null check, so an unknown device throws NullReferenceException
             // to the caller.
-            SerialPort port = comports.Find(x => x.ID == device).SP;
-            return port;
+            return comports.Find(x => x.ID == device).SP;
         }
         public byte DeviceModeLesen(ushort device)
         {
@@ -879,7 +878,6 @@ namespace BMSAIT
 
                 StreamReader sr = new StreamReader(pfad);
                 string s = "";
-                int anzahl = 0;
 
                 while ((s = sr.ReadLine()) != null)
                 {
@@ -899,7 +897,6 @@ namespace BMSAIT
                             Beschreibung = SD[4],
                         };
                         variablen.Add(fds);
-                        anzahl++;
                     }
                 }
                 sr.Close();
@@ -1023,30 +1020,30 @@ namespace BMSAIT
                     {
                         ushort id;
 
-                        int b = 0;
-                        string x;
-                        ushort y = 200;
-                        byte z = 1;
+                        int baud = 0;
+                        string bezeichnung;
+                        ushort refreshRate = 200;
+                        byte pushMode = 1;
 
-                        bool idb = ushort.TryParse(sdin[1], out id);
+                        bool idOk = ushort.TryParse(sdin[1], out id);
 
-                        bool baudrate = int.TryParse(sdin[3], out b);
+                        bool baudOk = int.TryParse(sdin[3], out baud);
 
-                        if (sdin.Length > 4) { x = sdin[4]; }
-                        else { x = ""; }
+                        if (sdin.Length > 4) { bezeichnung = sdin[4]; }
+                        else { bezeichnung = ""; }
                         // Fields 5 and 6 came later in the file layout, so older lines may lack
                         // them; without them the refresh rate stays 200 and the push mode 1, the
                         // same as the defaults of DeviceHinzufügen.
-                        if (sdin.Length > 5) if (!ushort.TryParse(sdin[5], out y)) y = 200;
-                        if (sdin.Length > 6) if (!byte.TryParse(sdin[6], out z)) z = 1;
+                        if (sdin.Length > 5) if (!ushort.TryParse(sdin[5], out refreshRate)) refreshRate = 200;
+                        if (sdin.Length > 6) if (!byte.TryParse(sdin[6], out pushMode)) pushMode = 1;
 
                         // Controller hinzufügen
-                        if (idb & baudrate)
+                        if (idOk & baudOk)
                         {
                             // The ID from the file is passed on as is; if it is a duplicate or
                             // 999, DeviceHinzufügen adds nothing or picks the next free ID, and no
                             // message is shown here.
-                            DeviceHinzufügen(sdin[2], b, id, x, z, y);
+                            DeviceHinzufügen(sdin[2], baud, id, bezeichnung, pushMode, refreshRate);
                         }
                         else
                         {
@@ -1069,9 +1066,9 @@ namespace BMSAIT
                         ushort pos = 0;
                         ushort pause = 0;
 
-                        bool dev_does = ushort.TryParse(sdin[1], out dev);
-                        bool met_does = ushort.TryParse(sdin[2], out met);
-                        bool get_pos = ushort.TryParse(sdin[3], out pos);
+                        bool devOk = ushort.TryParse(sdin[1], out dev);
+                        bool metOk = ushort.TryParse(sdin[2], out met);
+                        bool posOk = ushort.TryParse(sdin[3], out pos);
                         if (sdin.Length > 6)
                         {
                             // Without field 6, pause stays 0, not 1; 1 is used only when the field
@@ -1079,7 +1076,7 @@ namespace BMSAIT
                             if (!ushort.TryParse(sdin[6], out pause)) pause = 1;
                         }
 
-                        if (dev_does && met_does && get_pos)
+                        if (devOk && metOk && posOk)
                         {
                             // The add order in the file matters, because ZuordnungHinzufügen
                             // rejects any device not yet loaded; controller lines must come before
@@ -1124,10 +1121,10 @@ namespace BMSAIT
                     // The field indices match the writer's layout: with locator 1, field 2 is the
                     // ID, field 3 the key value, field 4 the description and fields 5 to 7 the
                     // STRG, ALT and SHIFT markers.
-                    bool wert1 = ushort.TryParse(sdin[locator+1], out id);
+                    bool idOk = ushort.TryParse(sdin[locator+1], out id);
 
-                    uint wert2 = 0;
-                    bool wert3 = uint.TryParse(sdin[locator+2], out wert2);
+                    uint taste = 0;
+                    bool tasteOk = uint.TryParse(sdin[locator+2], out taste);
 
                     // These three reads have no length check, so a command line shorter than
                     // locator+7 fields throws IndexOutOfRangeException, and nothing in this method
@@ -1150,11 +1147,11 @@ namespace BMSAIT
 
                     // Kommandos hinzufügen
 
-                    if (wert1 & wert3)
+                    if (idOk & tasteOk)
                     {
                         // A key value of 0 is dropped without a message, because KommandoSpeichern
                         // returns at once for Taste 0.
-                        KommandoSpeichern(dev, id, typ, joyID, wert2, Modus, sdin[locator+3], strg, alt, shift);
+                        KommandoSpeichern(dev, id, typ, joyID, taste, Modus, sdin[locator+3], strg, alt, shift);
                     }
                     else
                     {
