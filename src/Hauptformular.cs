@@ -108,14 +108,14 @@ namespace BMSAIT {
         /// Konfiguration wird geladen.
         /// </summary>
         private void Hauptformular_Load(object sender, System.EventArgs e) {
-            // The local flag starts from the storage load result and gathers every later startup
+            // The local flag starts from the result of reading BMSAIT.cfg and gathers every later startup
             // failure. It only decides whether autostart runs.
             bool error = _loadError;
 
             // True means the start/stop button currently acts as "start".
             cb_openport_status = true;
 
-            lbl_Version.Text = Application.ProductVersion.ToString();
+            lbl_Version.Text = Application.ProductVersion;
 
             //Falls Datenbank laden nicht sauber ging, wird das im Logfenster angezeigt.
             if (_loadError)
@@ -203,8 +203,8 @@ namespace BMSAIT {
             var joysticks = new System.Collections.Generic.HashSet<byte>();
 
             foreach (ushort port in _storage.DeviceAlleAuflisten()) {
-                // Storage hands out ushort keys, but its command accessors take bytes, so keys
-                // above 255 wrap here. For example, key 257 becomes 1.
+                // Keys are narrowed to byte here, so keys above 255 wrap. For example, key 257
+                // becomes 1.
                 var port_b = (byte)port;
                 foreach (ushort id in _storage.KommandosAlleAuflisten(port_b)) {
                     var id_b = (byte)id;
@@ -216,18 +216,18 @@ namespace BMSAIT {
                 }
             }
 
-            var invalidJoystics = new System.Collections.Generic.HashSet<byte>();
+            var invalidJoysticks = new System.Collections.Generic.HashSet<byte>();
 
             foreach (var joyID in joysticks) {
                 if (!cmc.vjoyIDIsPresent(joyID)) {
                     MessageAusgabe(string.Format(CultureInfo.CurrentCulture, localtext.HF_Message80, joyID));
-                    invalidJoystics.Add(joyID);
+                    invalidJoysticks.Add(joyID);
                 }
             }
 
             // ID 0 is added to the exclusion set after the presence check, so commands on joystick
             // 0 skip the button and axis checks too.
-            invalidJoystics.Add(0);  //To avoid Joystick 0
+            invalidJoysticks.Add(0);  //To avoid Joystick 0
 
             foreach (ushort port in _storage.DeviceAlleAuflisten()) {
                 var port_b = (byte)port;
@@ -236,7 +236,7 @@ namespace BMSAIT {
                     var joyID = _storage.KommandoJoystickID(port_b, id_b);
                     // A joystick ID of 255 is skipped the same way as an invalid device, so its
                     // commands get no button or axis check.
-                    if (joyID < 255 && !invalidJoystics.Contains(joyID)) {
+                    if (joyID < 255 && !invalidJoysticks.Contains(joyID)) {
                         var button = (byte)_storage.KommandoTastenID(port_b, id_b);
                         // A button ID of 255 means the command has no button, so there is nothing
                         // to check.
@@ -510,7 +510,7 @@ namespace BMSAIT {
                 cmc = new CommsController(this, _storage, _datenmonitor);
                 // Builds a controller just to send one system command to the chosen device's port.
                 // The third argument is passed through unchanged.
-                cmc.SendSysCmd(_storage.DevicePort((ushort)mouseTreeNode.Tag), Convert.ToByte(180), 500);
+                cmc.SendSysCmd(_storage.DevicePort((ushort)mouseTreeNode.Tag), CommsController.SYS_RESET, 500);
                 cmc.Dispose();
                 cmc = null;
             }
@@ -543,7 +543,7 @@ namespace BMSAIT {
                 MessageBox.Show(localtext.HF_Message16);
             } else {
                 cmc = new CommsController(this, _storage, _datenmonitor);
-                cmc.SendSysCmd(_storage.DevicePort((ushort)mouseTreeNode.Tag), Convert.ToByte(160), 500);
+                cmc.SendSysCmd(_storage.DevicePort((ushort)mouseTreeNode.Tag), CommsController.SYS_KALIBRIEREN, 500);
                 cmc.Dispose();
                 cmc = null;
             }
@@ -612,8 +612,7 @@ namespace BMSAIT {
 
         private void TV_DataConfig_AfterSelect(object sender, System.Windows.Forms.TreeViewEventArgs e) {
             var level = TV_DataConfig.SelectedNode.Level;
-            // The "internal commands" group node and any node without a Tag end here, before the
-            // info box is touched.
+            // Any node without a Tag ends here, before the info box is touched.
             if (TV_DataConfig.SelectedNode.Tag == null)  //Sicherheitsabfragen gegen Abstürzen
                 return;
 
@@ -733,9 +732,8 @@ namespace BMSAIT {
                     tb_info6.Text = _storage.ZuordnungPauseLesen(port, var_id).ToString(CultureInfo.CurrentCulture);
                 } else if (TV_DataConfig.SelectedNode.ContextMenuStrip == KdoMenu) {
                     ushort port;
-                    // Commands under the internal group have no usable parent key here, so 999 is
-                    // used. It is the same key FensterConfigAktualisieren uses to list the
-                    // internal commands.
+                    // A parent without a Tag falls back to 999, the key FensterConfigAktualisieren
+                    // uses to list the internal commands.
                     if (TV_DataConfig.SelectedNode.Parent.Tag != null) {
                         port = (ushort)TV_DataConfig.SelectedNode.Parent.Tag;
                     } else {
@@ -773,10 +771,9 @@ namespace BMSAIT {
                         if (kdo.ALT) s += " " + localtext.HF_Message69;
                         if (kdo.STRG) s += " " + localtext.HF_Message70;
 
-                        // The variable only supplies the enum type. Enum.GetName returns null for
-                        // a key code with no name, which then adds nothing to the text.
-                        VirtualKeyCode key = VirtualKeyCode.EXECUTE;
-                        s += " " + Enum.GetName(key.GetType(), kdo.Taste);
+                        // Enum.GetName returns null for a key code with no name, which then adds
+                        // nothing to the text.
+                        s += " " + Enum.GetName(typeof(VirtualKeyCode), kdo.Taste);
 
                         tb_info4.Text = s;
 
@@ -863,22 +860,22 @@ namespace BMSAIT {
         /// <summary>
         /// Setzt den Status von Falcon
         /// </summary>
-        public byte StatusSetzen(byte aktiv) {
+        public byte StatusSetzen(byte status) {
             // May be called from the worker thread. The call is marshalled to the UI thread and
             // the value is passed back unchanged.
             if (this.InvokeRequired) {
-                return (byte)this.Invoke(new Func<byte, byte>(StatusSetzen), aktiv);
+                return (byte)this.Invoke(new Func<byte, byte>(StatusSetzen), status);
             }
             lbl_FalconStatus.Visible = true;
             // 1 and 2 are the two cockpit views, 3 is the launcher, and every other value shows
             // "not active" in red.
-            if (aktiv == 1) { //2D Cockpit 
+            if (status == 1) { //2D Cockpit 
                 tb_FalconStatus.Text = "2D";
                 tb_FalconStatus.ForeColor = System.Drawing.Color.Black;
-            } else if (aktiv == 2) { //3D Cockpit
+            } else if (status == 2) { //3D Cockpit
                 tb_FalconStatus.Text = "3D";
                 tb_FalconStatus.ForeColor = System.Drawing.Color.Green;
-            } else if (aktiv == 3) { //Alt Launcher
+            } else if (status == 3) { //Alt Launcher
                 tb_FalconStatus.Text = "Alt Launcher";
                 tb_FalconStatus.ForeColor = System.Drawing.Color.Black;
             } else {
@@ -886,7 +883,7 @@ namespace BMSAIT {
                 tb_FalconStatus.ForeColor = System.Drawing.Color.Red;
             }
             tb_FalconStatus.Refresh();
-            return aktiv;
+            return status;
         }
 
         /// <summary>
@@ -923,7 +920,7 @@ namespace BMSAIT {
         /// Setzt den Status des Arduinos mit Datennachricht
         /// </summary>
         public bool StatusArduinoSetzen(int status) {
-            // Runs on the UI thread. Status 0 is green, 1 is dark khaki and any other value is
+            // Marshalled to the UI thread. Status 0 is green, 1 is dark khaki and any other value is
             // red.
             if (this.InvokeRequired) {
                 try {

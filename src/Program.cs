@@ -38,8 +38,7 @@ namespace BMSAIT
                 _hf.KillMe();
                 if (_hf != null)
                     _hf.Dispose();
-                if (storage != null)
-                    storage = null;
+                storage = null;
             }
             catch
             {
@@ -107,7 +106,6 @@ namespace BMSAIT
         private static void NotifyIcon_konfigurieren()
         {
             int cnt = 0;
-            Icon icon = BMSAIT.Properties.Resources.BMSAIT_Text;
             ContextMenu menu = new ContextMenu();
             MenuItem item = new MenuItem
             {
@@ -261,7 +259,6 @@ namespace BMSAIT
         /// </summary>
         public static bool BasisEinstellungenSpeichern(string pfadConfigNeu, string pfadVariablenNeu, string pfadPilotini, string pfadGaugeTable, bool AutoS = false, bool joyact = false, bool dcsYesNo = false, ushort dcsport = 5010, ushort poll = 200, string lang = "de-DE")
         {
-            bool result = false;
             if (pfad_default_user_konfig != pfadConfigNeu)//Prozedere, wenn wir eine neue default-Config erstellt haben
             {
                 pfad_default_user_konfig = pfadConfigNeu;
@@ -296,7 +293,7 @@ namespace BMSAIT
 
                 srw.WriteLine("<PfadVariablen>;" + pfad_variablen);
                 srw.WriteLine("<PfadPilot>;" + pfad_pilot);
-                srw.WriteLine("<PfadGaugeTable>;" + pfad_GaugeTable.ToString(System.Globalization.CultureInfo.CurrentCulture));
+                srw.WriteLine("<PfadGaugeTable>;" + pfad_GaugeTable);
                 srw.WriteLine("<Polltime>;" + polltime.ToString(System.Globalization.CultureInfo.CurrentCulture));
 
                 if (autostart)
@@ -330,9 +327,7 @@ namespace BMSAIT
 
                 srw.Close();// Die Datei schließen
 
-                // result is never changed, so this always returns true on success; an IOException
-                // returns false.
-                return !result;
+                return true;
             }
             catch (IOException) { return (false); }
         }

@@ -114,7 +114,7 @@ namespace BMSAIT.Tests
             }
             using (StandIn.Platine(out string port, "--silent"))
             {
-                new CommsController(_hf, _storage, null).SendSysCmd(_storage.DevicePort(Geraet(port, 1)), 160, 500);
+                new CommsController(_hf, _storage, null).SendSysCmd(_storage.DevicePort(Geraet(port, 1)), CommsController.SYS_KALIBRIEREN, 500);
                 Assert.Contains(localtext.CMC_Message06 + ": " + port, _hf.TB_Console.Text);
             }
         }
