@@ -13,7 +13,7 @@ namespace BMSAIT.UI
         /// <summary>
         /// Index der Spalte, nach der sortiert wird (0 = erste Spalte)
         /// </summary>
-        public int SorEColumn { get; set; }
+        public int SortColumn { get; set; }
 
         /// <summary>
         /// Sortierrichtung; bei None bleibt die Reihenfolge unverändert
@@ -22,20 +22,20 @@ namespace BMSAIT.UI
 
         public ListViewColumnSorter()
         {
-            SorEColumn = 0;
+            SortColumn = 0;
             Order = SortOrder.None;
         }
 
         /// <summary>
-        /// Vergleicht zwei ListViewItems anhand des Textes in der Spalte SorEColumn
+        /// Vergleicht zwei ListViewItems anhand des Textes in der Spalte SortColumn
         /// </summary>
         public int Compare(object x, object y)
         {
             if (Order == SortOrder.None)
                 return 0;
 
-            string textX = ((ListViewItem)x).SubItems[SorEColumn].Text;
-            string textY = ((ListViewItem)y).SubItems[SorEColumn].Text;
+            string textX = ((ListViewItem)x).SubItems[SortColumn].Text;
+            string textY = ((ListViewItem)y).SubItems[SortColumn].Text;
 
             int ergebnis;
             double zahlX, zahlY;

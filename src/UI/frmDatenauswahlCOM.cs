@@ -1,3 +1,4 @@
+using BMSAIT.Controllers;
 using BMSAIT.Resources;
 using System;
 using System.Globalization;
@@ -20,13 +21,13 @@ namespace BMSAIT.UI
         /// </summary>
         /// <param name="HF">Instanz von Hauptformular</param>
         /// <param name="Storage">Instanz von StoreConfig</param>
-        /// <param name="CP">ID des zu bearbeitenden Devices (999 = neues Device)</param>
-        public frmDatenauswahlCOM(Hauptformular HF, StoreConfig Storage, ushort CP = 999)
+        /// <param name="deviceID">ID des zu bearbeitenden Devices (999 = neues Device)</param>
+        public frmDatenauswahlCOM(Hauptformular HF, StoreConfig Storage, ushort deviceID = 999)
         {
             InitializeComponent();
             _hf = HF;
             _storage = Storage;
-            _deviceID = CP;
+            _deviceID = deviceID;
         }
 
         #endregion Konstruktoren und Destruktoren
@@ -124,8 +125,7 @@ namespace BMSAIT.UI
             }
             else
             {
-                bool success = int.TryParse(KF_BaudRate.Text, out baudrate);
-                if (!success) { baudrate = 0; }
+                int.TryParse(KF_BaudRate.Text, out baudrate);
             }
             frmPortScan PS = new frmPortScan(baudrate);
             PS.ShowDialog();
@@ -202,9 +202,9 @@ namespace BMSAIT.UI
              * Anfrage vorbereiten
              */
             byte[] AnfrageBuffer = new byte[3];
-            AnfrageBuffer[0] = Convert.ToByte(255);
-            AnfrageBuffer[1] = Convert.ToByte(128);
-            AnfrageBuffer[2] = Convert.ToByte(7);
+            AnfrageBuffer[0] = 255;
+            AnfrageBuffer[1] = CommsController.SYS_KENNUNG;
+            AnfrageBuffer[2] = 7;
 
             /*
              * Anfrage stellen
@@ -281,8 +281,7 @@ namespace BMSAIT.UI
             {
                 // The found port is selected only if it is listed in the box. The list was filled
                 // when the dialog loaded, so a port added since then is not selected.
-                int POS = KF_COMPort.FindStringExact(TargetPort.PortName);
-                KF_COMPort.SelectedIndex = POS;
+                KF_COMPort.SelectedIndex = KF_COMPort.FindStringExact(TargetPort.PortName);
 
                 MessageBox.Show(string.Format(CultureInfo.CurrentCulture, localtext.DatenCOM_Message04, TargetPort.PortName));
             }
@@ -330,7 +329,7 @@ namespace BMSAIT.UI
 
             if (Success)
             {
-                var i = _storage.DeviceSuchen(KF_COMPort.Text);
+                ushort i;
 
                 byte dataMode;
 

@@ -195,7 +195,7 @@ namespace BMSAIT.UI
         }
 
         /// <summary>
-        /// Hadle the clicking of the OK button
+        /// Handle the clicking of the OK button
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
@@ -272,12 +272,12 @@ namespace BMSAIT.UI
                 }
                 else
                 {
-                    MessageBox.Show(string.Format(CultureInfo.CurrentCulture, localtext.DatenVAR_Message09));
+                    MessageBox.Show(localtext.DatenVAR_Message09);
                 }
             }
             else
             {
-                MessageBox.Show(string.Format(CultureInfo.CurrentCulture, localtext.DatenVAR_Message10));
+                MessageBox.Show(localtext.DatenVAR_Message10);
             }
         }
 
@@ -352,7 +352,7 @@ namespace BMSAIT.UI
         private void lb_Konfiguration_ColumnClick(object sender, ColumnClickEventArgs e)
         {
             // Determine if clicked column is already the column that is being sorted.
-            if (e.Column == lvwColumnSorter.SorEColumn)
+            if (e.Column == lvwColumnSorter.SortColumn)
             {
                 // Reverse the current sort direction for this column.
                 if (lvwColumnSorter.Order == SortOrder.Ascending)
@@ -369,7 +369,7 @@ namespace BMSAIT.UI
             else
             {
                 // Set the column number that is to be sorted; default to ascending.
-                lvwColumnSorter.SorEColumn = e.Column;
+                lvwColumnSorter.SortColumn = e.Column;
                 lvwColumnSorter.Order = SortOrder.Ascending;
             }
 

@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Globalization;
+using BMSAIT.Controllers;
 using BMSAIT.Resources;
 
 namespace BMSAIT.UI
@@ -16,7 +17,7 @@ namespace BMSAIT.UI
         private int _baud;
 
         /// <summary>
-        /// Initialises frmPortScal
+        /// Initialises frmPortScan
         /// </summary>
         /// <param name="baud">The initial Baud rate</param>
         public frmPortScan(int baud)
@@ -80,12 +81,10 @@ namespace BMSAIT.UI
         {
             // These three bytes form the request sent to the device; the reply is expected as
             // lines of text.
-            byte[] tempArray = new byte[3];
-
-            //benötigt für die richtige Konvertierung in den ASCII-Code
-            tempArray[0] = Convert.ToByte(255);
-            tempArray[1] = Convert.ToByte(128);
-            tempArray[2] = Convert.ToByte(7);
+            byte[] anfrage = new byte[3];
+            anfrage[0] = 255;
+            anfrage[1] = CommsController.SYS_KENNUNG;
+            anfrage[2] = 7;
 
             try
             {
@@ -99,7 +98,7 @@ namespace BMSAIT.UI
                 p.DiscardOutBuffer();
 
                 //Versionsnummer angefordern
-                p.Write(tempArray, 0, 3);
+                p.Write(anfrage, 0, 3);
                 // need to slow down things a bit to have a chance to get a response how slow depends on baudrate
                 Thread.Sleep(100);
 
@@ -200,7 +199,7 @@ namespace BMSAIT.UI
                     // were already open before the scan.
                     c.RtsEnable = true;
 
-                    bool deviceFound = isArduino(c);
+                    isArduino(c);
 
                     lb_Kontakte.Refresh();
                 }
