@@ -878,10 +878,10 @@ namespace BMSAIT
             {
                 if (_lastFlightData != null && ((Control)sender).Text != null && !rb_Sync_on.Checked)
                 {
-                    float oilPrssure2;
-                    if (float.TryParse(((Control)sender).Text, out oilPrssure2))
+                    float oilPressure2;
+                    if (float.TryParse(((Control)sender).Text, out oilPressure2))
                     {
-                        _lastFlightData.oilPressure2 = oilPrssure2;
+                        _lastFlightData.oilPressure2 = oilPressure2;
                     }
                     Writeback();
                 }
@@ -932,10 +932,10 @@ namespace BMSAIT
             {
                 if (_lastFlightData != null && ((Control)sender).Text != null && !rb_Sync_on.Checked)
                 {
-                    float fuel_external;
-                    if (float.TryParse(((Control)sender).Text, out fuel_external))
+                    float externalFuel;
+                    if (float.TryParse(((Control)sender).Text, out externalFuel))
                     {
-                        _lastFlightData.externalFuel = fuel_external;
+                        _lastFlightData.externalFuel = externalFuel;
                     }
                     Writeback();
                 }
