@@ -108,8 +108,8 @@ namespace BMSAIT {
         /// Konfiguration wird geladen.
         /// </summary>
         private void Hauptformular_Load(object sender, System.EventArgs e) {
-            // The local flag starts from the result of reading BMSAIT.cfg and gathers every later startup
-            // failure. It only decides whether autostart runs.
+            // The local flag starts from the result of reading BMSAIT.cfg and gathers every later
+            // startup failure. It only decides whether autostart runs.
             bool error = _loadError;
 
             // True means the start/stop button currently acts as "start".
